@@ -1,0 +1,21 @@
+/*
+ * Once start is set by the coconut tally, it loads the starpart texture and assigns it again on
+ * every frame.
+ */
+using System;
+using UnityEngine;
+
+[Serializable]
+public class GiveStarParticles : MonoBehaviour
+{
+	public bool start;
+
+	public virtual void  Update ()
+	{
+		var f=true;
+		if (start== f)
+		{
+			gameObject.renderer.material.mainTexture = (Texture) Resources.Load("starpart");
+		}
+	}
+}

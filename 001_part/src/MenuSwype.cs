@@ -1,0 +1,129 @@
+/*
+ * Reads the first touch each frame and sorts it into a tap or a horizontal swipe, which it reports
+ * by writing fields of the LevelSlider component on the object tagged MainCamera. When a touch
+ * begins, its position and time are stored. While it moves, horizontal travel beyond comfortZone
+ * marks a direction and clears istouch. When it ends, its duration and straight-line distance
+ * decide between tap and swipe. The direction flags and couldBeSwipe persist across frames between
+ * these phases.
+ */
+using System;
+
+[System.Serializable]
+public class MenuSwype : UnityEngine.MonoBehaviour
+{
+	public float startTime;
+	public UnityEngine.Vector2 startPos;
+	public bool couldBeSwipe;
+	public float comfortZone;
+	public float minSwipeDist;
+	public float maxSwipeTime;
+	public bool swipelinks;
+	public bool swiperechts;
+	public bool cancount;
+	public MenuSwype()
+	{
+	}
+	public virtual void start()
+	{
+	}
+	public virtual void Update()
+	{
+		bool isTrue = true;
+		if (((UnityEngine.Input.touchCount > ((int)0))))
+		{
+			UnityEngine.Touch touch = (UnityEngine.Touch)UnityEngine.Input.touches[((int)0)];
+			UnityEngine.TouchPhase phase = (UnityEngine.TouchPhase)touch.phase;
+			if (phase == UnityEngine.TouchPhase.Began)
+			{
+				this.startPos = touch.position;
+				this.startTime = (float)UnityEngine.Time.time;
+			}
+			else
+			{
+				UnityEngine.GameObject leftCamera;
+				UnityEngine.GameObject rightCamera;
+				float swipeTime;
+				float swipeDist;
+				UnityEngine.GameObject tapCamera;
+				UnityEngine.GameObject rightSwipeCamera;
+				UnityEngine.GameObject leftSwipeCamera;
+				if (phase == UnityEngine.TouchPhase.Moved)
+				{
+					// Rightward travel: with comfortZone 50, a start at x 100 and the finger now
+					// at x 160 give 60 > 50, so swipelinks is set.
+					if (!((((float)((float)((float)touch.position.x - (float)this.startPos.x))) <= (float)this.comfortZone)))
+					{
+						this.couldBeSwipe = true;
+						this.swipelinks = true;
+						leftCamera = UnityEngine.GameObject.FindGameObjectWithTag("MainCamera");
+						((LevelSlider)leftCamera.GetComponent(typeof(LevelSlider))).istouch = false;
+					}
+					// Leftward travel past -comfortZone sets swiperechts. A finger that goes both
+					// ways in one touch can set both flags.
+					if (!((((float)((float)((float)touch.position.x - (float)this.startPos.x))) >= (float)(-this.comfortZone))))
+					{
+						this.couldBeSwipe = true;
+						this.swiperechts = true;
+						rightCamera = UnityEngine.GameObject.FindGameObjectWithTag("MainCamera");
+						((LevelSlider)rightCamera.GetComponent(typeof(LevelSlider))).istouch = false;
+					}
+				}
+				else
+				{
+					if (phase == UnityEngine.TouchPhase.Stationary)
+					{
+						return;
+					}
+					if (phase == UnityEngine.TouchPhase.Ended)
+					{
+						swipeTime = (float)((float)UnityEngine.Time.time - (float)this.startTime);
+						swipeDist = (float)(touch.position - this.startPos).magnitude;
+						// A touch shorter than minSwipeDist counts as a tap, and it is reported
+						// only when cancount is true.
+						if (!((((float)swipeDist) >= (float)this.minSwipeDist)) && this.cancount == isTrue)
+						{
+							tapCamera = UnityEngine.GameObject.FindGameObjectWithTag("MainCamera");
+							((LevelSlider)tapCamera.GetComponent(typeof(LevelSlider))).istouch = true;
+						}
+						// A swipe needs a direction flag from the Moved phase, a duration under
+						// maxSwipeTime and a distance over minSwipeDist. couldBeSwipe and the
+						// direction flags are cleared only after such a swipe is accepted.
+						if (((bool)this.couldBeSwipe) && ((((!((((float)swipeTime) >= (float)this.maxSwipeTime))) && (!((((float)swipeDist) <= (float)this.minSwipeDist)))))))
+						{
+							if (this.swiperechts == isTrue)
+							{
+								rightSwipeCamera = UnityEngine.GameObject.FindGameObjectWithTag("MainCamera");
+								((LevelSlider)rightSwipeCamera.GetComponent(typeof(LevelSlider))).swipeRechts = true;
+								((LevelSlider)rightSwipeCamera.GetComponent(typeof(LevelSlider))).swipeLinks = false;
+								((LevelSlider)rightSwipeCamera.GetComponent(typeof(LevelSlider))).speed = 0;
+								((LevelSlider)rightSwipeCamera.GetComponent(typeof(LevelSlider))).canrender = true;
+								// In this direction counter rises only when cancount is true,
+								// while the other direction always lowers it. If both flags are
+								// set, both blocks run and swipeLinks is left true.
+								if (this.cancount == isTrue)
+									((LevelSlider)rightSwipeCamera.GetComponent(typeof(LevelSlider))).counter = ((LevelSlider)rightSwipeCamera.GetComponent(typeof(LevelSlider))).counter + 1;
+								UnityEngine.MonoBehaviour.print("swiperechts");
+								this.swiperechts = false;
+							}
+							if (this.swipelinks == isTrue)
+							{
+								leftSwipeCamera = UnityEngine.GameObject.FindGameObjectWithTag("MainCamera");
+								((LevelSlider)leftSwipeCamera.GetComponent(typeof(LevelSlider))).swipeLinks = true;
+								((LevelSlider)leftSwipeCamera.GetComponent(typeof(LevelSlider))).swipeRechts = false;
+								((LevelSlider)leftSwipeCamera.GetComponent(typeof(LevelSlider))).counter = ((LevelSlider)leftSwipeCamera.GetComponent(typeof(LevelSlider))).counter - 1;
+								((LevelSlider)leftSwipeCamera.GetComponent(typeof(LevelSlider))).speed = 0;
+								((LevelSlider)leftSwipeCamera.GetComponent(typeof(LevelSlider))).canrender = true;
+								UnityEngine.MonoBehaviour.print("swipelinks");
+								this.swipelinks = false;
+							}
+							this.couldBeSwipe = false;
+						}
+					}
+				}
+			}
+		}
+	}
+	public virtual void Main()
+	{
+	}
+}

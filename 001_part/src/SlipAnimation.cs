@@ -1,0 +1,7 @@
+using UnityEngine;
+
+[System.Serializable]
+public class SlipAnimation : MonoBehaviour
+{
+	public virtual void Main (){}
+}

@@ -1,0 +1,21 @@
+/*
+ * When a Player-tagged collider enters, sets trigger1 on the object named Text, letting that hint
+ * sign leave its parked position.
+ */
+using System;
+using UnityEngine;
+
+[Serializable]
+public class Texttrigger1 : MonoBehaviour
+{
+	public void OnTriggerEnter(Collider other)
+	{
+		bool flag = other.tag == "Player";
+		if (flag)
+		{
+			GameObject gameObject = GameObject.Find("Text");
+			TextScript textScript = (TextScript)gameObject.GetComponent(typeof(TextScript));
+			textScript.trigger1 = true;
+		}
+	}
+}

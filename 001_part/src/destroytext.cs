@@ -1,0 +1,19 @@
+/*
+ * Destroys the hint object named Text when a Player-tagged collider enters this trigger.
+ */
+using System;
+using UnityEngine;
+
+[Serializable]
+public class destroytext : MonoBehaviour
+{
+	public void OnTriggerEnter(Collider other)
+	{
+		bool flag = other.tag == "Player";
+		if (flag)
+		{
+			GameObject gameObject = GameObject.Find("Text");
+			UnityEngine.Object.Destroy(gameObject);
+		}
+	}
+}

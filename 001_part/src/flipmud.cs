@@ -1,0 +1,25 @@
+/*
+ * Mirrors the object horizontally: Start stores the x scale once, and every frame writes its
+ * negative, e.g. 2 stays -2.
+ */
+using System;
+using UnityEngine;
+
+[Serializable]
+public class flipmud : MonoBehaviour
+{
+	public float X;
+	public void Start()
+	{
+		this.X = this.transform.localScale.x;
+	}
+	public void Update()
+	{
+		float num = -this.X;
+		Vector3 localScale = this.transform.localScale;
+		float x = num;
+		localScale.x = x;
+		Vector3 vector = localScale;
+		this.transform.localScale = vector;
+	}
+}

@@ -1,0 +1,15 @@
+/*
+ * When an object tagged Player enters this trigger, sets the trigger3 flag on TextScript of the
+ * object named Text.
+ */
+using UnityEngine;
+
+public class texttrigger3 : MonoBehaviour {
+	
+	void OnTriggerEnter(Collider other){
+	 if (other.tag == "Player"){
+	 var trigger = GameObject.Find("Text");
+	 trigger.GetComponent<TextScript>().trigger3 = true;
+	  }
+	}
+}

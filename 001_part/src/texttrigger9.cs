@@ -1,0 +1,15 @@
+/*
+ * When an object tagged Player enters this trigger, sets the trigger7 flag on TextScript of the
+ * object named Text.
+ */
+using UnityEngine;
+
+public class texttrigger9 : MonoBehaviour {
+	void OnTriggerEnter(Collider other){
+	 if (other.tag == "Player"){
+	 var trigger = GameObject.Find("Text");
+	 trigger.GetComponent<TextScript>().trigger7 = true;
+	 
+	  }
+	}
+}

@@ -1,0 +1,14 @@
+/*
+ * When an object tagged Player enters this trigger, sets the trigger8 flag on TextScript of the
+ * object named Text.
+ */
+using UnityEngine;
+
+public class texttriggerready : MonoBehaviour {
+	void OnTriggerEnter(Collider other){
+	 if (other.tag == "Player"){
+	 var trigger = GameObject.Find("Text");
+	 trigger.GetComponent<TextScript>().trigger8 = true;
+	  }
+	}
+}
