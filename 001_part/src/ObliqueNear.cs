@@ -18,7 +18,7 @@ public class ObliqueNear : UnityEngine.MonoBehaviour
 		// corner is the clip-space far corner on the plane's side, taken back into camera space.
 		// Scaling the plane by 2 over its dot product with corner fits the new frustum to that
 		// corner.
-		UnityEngine.Vector4 corner = (UnityEngine.Vector4)((UnityEngine.Vector4)((UnityEngine.Matrix4x4)projection.inverse) * (UnityEngine.Vector4)new UnityEngine.Vector4(((float)UnityEngine.Mathf.Sign(((float)clipPlane.x)))
+		UnityEngine.Vector4 corner = (UnityEngine.Vector4)(((UnityEngine.Matrix4x4)projection.inverse) * (UnityEngine.Vector4)new UnityEngine.Vector4(((float)UnityEngine.Mathf.Sign(((float)clipPlane.x)))
 				, ((float)UnityEngine.Mathf.Sign(((float)clipPlane.y))), 1f, 1f));
 		UnityEngine.Vector4 scaledPlane = clipPlane * ((float)2 / (float)UnityEngine.Vector4.Dot(clipPlane, corner));
 		// Indices 2, 6, 10 and 14 form the third row in Unity's column-major indexing. Replacing

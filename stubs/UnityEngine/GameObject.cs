@@ -1,0 +1,108 @@
+// Stand-in for the Unity engine, not its code: GameObjects in one scene list, their components and
+// the lookups the game's scripts make.
+using System;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+	public sealed class GameObject : Object
+	{
+		internal readonly List<Component> components = new List<Component>();
+
+		public string tag { get; set; } = "Untagged";
+
+		public GameObject() : this("New Game Object")
+		{
+		}
+
+		public GameObject(string name)
+		{
+			this.name = name;
+			AddComponent(typeof(Transform));
+			Engine.scene.Add(this);
+		}
+
+		public Transform transform => (Transform)components[0];
+		public Renderer renderer => GetComponent<Renderer>();
+		public Rigidbody rigidbody => GetComponent<Rigidbody>();
+		public Collider collider => GetComponent<Collider>();
+		public AudioSource audio => GetComponent<AudioSource>();
+		public Camera camera => GetComponent<Camera>();
+		public GUIText guiText => GetComponent<GUIText>();
+
+		/// <summary>Adds a component, first adding what its [RequireComponent] names and is missing.</summary>
+		public Component AddComponent(Type type)
+		{
+			foreach (RequireComponent required in type.GetCustomAttributes(typeof(RequireComponent), true))
+				if (GetComponent(required.m_Type0) == null)
+					AddComponent(required.m_Type0);
+			var component = (Component)Activator.CreateInstance(type);
+			component.gameObject = this;
+			components.Add(component);
+			return component;
+		}
+
+		public T AddComponent<T>() where T : Component
+		{
+			return (T)AddComponent(typeof(T));
+		}
+
+		public Component GetComponent(Type type)
+		{
+			return components.Find(c => type.IsInstanceOfType(c) && !c.destroyed);
+		}
+
+		public T GetComponent<T>() where T : Component
+		{
+			return (T)GetComponent(typeof(T));
+		}
+
+		/// <summary>The first live object with this name, or null.</summary>
+		public static GameObject Find(string name)
+		{
+			return Engine.scene.Find(o => o.name == name);
+		}
+
+		/// <summary>The first live object with this tag, or null.</summary>
+		public static GameObject FindGameObjectWithTag(string tag)
+		{
+			return Engine.scene.Find(o => o.tag == tag);
+		}
+
+		/// <summary>A unit cube or sphere with a Transform, a Renderer with its own Material, and a Collider.</summary>
+		public static GameObject CreatePrimitive(PrimitiveType type)
+		{
+			var primitive = new GameObject(type.ToString());
+			primitive.AddComponent(typeof(Renderer));
+			primitive.AddComponent(typeof(Collider));
+			return primitive;
+		}
+
+		internal GameObject Clone()
+		{
+			var copy = new GameObject(name + "(Clone)") { tag = tag };
+			copy.components.Clear();
+			foreach (Component component in components)
+				if (!component.destroyed)
+					copy.components.Add(component.CloneFor(copy));
+			return copy;
+		}
+	}
+
+	public enum PrimitiveType
+	{
+		Sphere = 0,
+		Cube = 3
+	}
+
+	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+	public sealed class RequireComponent : Attribute
+	{
+		public Type m_Type0;
+
+		public RequireComponent(Type requiredComponent)
+		{
+			m_Type0 = requiredComponent;
+		}
+	}
+}
