@@ -1,30 +1,36 @@
 using UnityEngine;
 using Xunit;
 
+/// <summary>L5: coins.</summary>
 public class CoinTests : SceneTest
 {
 	[Fact]
 	public void L5_a_player_running_into_a_coin_collects_it()
 	{
-		Cube("ground", 0, -0.5f).transform.localScale = new Vector3(100, 1, 10);
-		GameObject graphics = GameObject.CreatePrimitive(PrimitiveType.Cube);
-		graphics.AddComponent<Animate_texture>();
-		var player = new GameObject("Player") { tag = "Player" };
-		player.transform.position = new Vector3(0, 0.65f, -2.6f);
-		player.transform.localScale = new Vector3(1, 1.3f, 1);
-		player.AddComponent<SidescrollControl>().AT = graphics.transform;
-		GameObject coin = Cube("coin", 3, 0.65f, -2.6f, trigger: true);
-		coin.AddComponent<CoinCollect>();
-		var collected = new GameObject("Coins Collected");
-		collected.AddComponent<GUIText>();
-		collected.AddComponent<cointext>().trigger = true;
+		var level = new ZooLevel();
+		GameObject coin = level.coins[0];
 
-		Engine.Run(60);
+		Engine.Run(45);
 
 		Assert.Equal(1, PlayerPrefs.GetFloat("Coins"));
-		Assert.Equal(1, collected.GetComponent<cointext>().amount);
-		Assert.Equal("1", collected.guiText.text);
+		Assert.Equal(1, level.coinsCollected.GetComponent<cointext>().amount);
+		Assert.Equal("1", level.coinsCollected.guiText.text);
 		Assert.True(coin == null);
-		Assert.Null(GameObject.Find("coin"));
+		Assert.Null(GameObject.Find("coin1"));
+	}
+
+	[Fact]
+	public void L5_a_Cointrigger_coin_is_counted_by_the_CoinCounter()
+	{
+		var level = new ZooLevel();
+		var gui = new GameObject("CoinGUI") { tag = "CoinGUI" };
+		gui.AddComponent<CoinCounter>().gutext = gui.AddComponent<GUIText>();
+		GameObject coin = Cube("coin", 5, 0.65f, -2.6f, trigger: true);
+		coin.AddComponent<Cointrigger>();
+
+		Engine.Run(30);
+
+		Assert.Equal("Coins:1", gui.guiText.text);
+		Assert.True(coin == null);
 	}
 }

@@ -66,9 +66,9 @@ public class TriggerLevelComplete : MonoBehaviour
 				}
 			}
 		}
-		// check makes this run once: when the stored rating is above zero, kanvolgend is enabled
-		// and the Continue texture is swapped.
-		bool flag7 = PlayerPrefs.GetFloat("Stars" + this.HuidigLevel) > 0f && !this.check;
+		// check makes this run once: when this level's stored rating, under the key written
+		// below, is above zero, kanvolgend is enabled and the Continue texture is swapped.
+		bool flag7 = PlayerPrefs.GetFloat("Stars" + this.HuidigLevel + this.levelsoort) > 0f && !this.check;
 		if (flag7)
 		{
 			GameObject gameObject = GameObject.Find("Main Camera");

@@ -26,6 +26,9 @@ namespace UnityEngine
 		private static HashSet<(Collider, Collider)> touching = new HashSet<(Collider, Collider)>();
 		private static readonly Dictionary<(Type, string), MethodInfo> methods = new Dictionary<(Type, string), MethodInfo>();
 
+		/// <summary>The live objects of the scene, for the host to look at.</summary>
+		public static IReadOnlyList<GameObject> objects => scene;
+
 		/// <summary>The exceptions the scripts threw since the scene began.</summary>
 		public static readonly List<Exception> errors = new List<Exception>();
 
