@@ -96,6 +96,7 @@ public class ZooLevel
 		continueButton = Cube("Continue", new Vector3(195, 8, -6), Vector3.one);
 		touch.boardContinue = continueButton.transform;
 		new GameObject("PauseMenu").transform.position = new Vector3(0, -30, 0);
+		new GameObject("af").transform.position = new Vector3(0, -40, 0);
 	}
 
 	private static GameObject Cube(string name, Vector3 position, Vector3 scale)
