@@ -20,19 +20,20 @@ public class Accelerate : MonoBehaviour
 	public bool turn;
 	
 	/// <summary>
-	/// When turn is true, Speed drops by Acceleration per second. When it is false, Speed rises.
-	/// The deceleration branches run only once the active branch's MaxSpeed bound rules it out.
+	/// When turn is true, Speed drops by Acceleration per second down to -MaxSpeed. When it is
+	/// false, Speed rises up to MaxSpeed. The deceleration branches run only once the active
+	/// branch's MaxSpeed bound rules it out.
 	/// With Deceleration 10 at deltaTime 0.02 the step is 0.2, and the last else zeroes Speed once
 	/// it lies within that step.
 	/// </summary>
 	public virtual void  Update ()
 	{
 		var k=true;
-		if (turn== k && !(Speed >= MaxSpeed))
+		if (turn== k && !(Speed <= - MaxSpeed))
 		{
 			Speed = Speed - Acceleration * Time.deltaTime;
 		}
-		else if (!turn && !(Speed <= - MaxSpeed))
+		else if (!turn && !(Speed >= MaxSpeed))
 		{
 			Speed = Speed + Acceleration * Time.deltaTime;
 		}
