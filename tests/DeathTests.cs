@@ -23,6 +23,19 @@ public class DeathTests : SceneTest
 		return zone;
 	}
 
+	private static Transform ResetPoint()
+	{
+		var reset = new GameObject("reset");
+		reset.transform.position = new Vector3(40, 0.65f, -2.6f);
+		return reset.transform;
+	}
+
+	private void RunUntilDead()
+	{
+		for (int i = 0; i < 60 && !Control.death; i++)
+			Engine.Step();
+	}
+
 	[Fact]
 	public void L9_running_into_a_wall_kills_the_player_and_shows_the_death_view()
 	{
@@ -55,13 +68,10 @@ public class DeathTests : SceneTest
 	[Fact]
 	public void L9_falling_into_water_splashes_then_respawns_the_player()
 	{
-		var reset = new GameObject("reset");
-		reset.transform.position = new Vector3(40, 0.65f, -2.6f);
 		OnderwaterTrigger water = Zone<OnderwaterTrigger>(58).GetComponent<OnderwaterTrigger>();
 		water.speler = level.player.transform;
-		water.resetpositie = reset.transform;
-		for (int i = 0; i < 60 && !Control.death; i++)
-			Engine.Step();
+		water.resetpositie = ResetPoint();
+		RunUntilDead();
 		Engine.Run(10);
 		Assert.Equal(36, Engine.objects.Count(o => o.name == "Sphere"));
 		Engine.Run(20);
@@ -77,13 +87,10 @@ public class DeathTests : SceneTest
 	[Fact]
 	public void L9_a_tutorial_wall_respawns_the_player_after_50_frames()
 	{
-		var reset = new GameObject("reset");
-		reset.transform.position = new Vector3(40, 0.65f, -2.6f);
 		SmashwallTut1 wall = Zone<SmashwallTut1>(58).GetComponent<SmashwallTut1>();
 		wall.speler = level.player.transform;
-		wall.resetpositie = reset.transform;
-		for (int i = 0; i < 60 && !Control.death; i++)
-			Engine.Step();
+		wall.resetpositie = ResetPoint();
+		RunUntilDead();
 		Engine.Run(50);
 		Assert.True(Control.death);
 

@@ -22,6 +22,17 @@ public class RunTests : SceneTest
 		Release();
 	}
 
+	/// <summary>Jumps, then in the air moves a touch from (400, 300) to (x, y).</summary>
+	private void SwipeInAir(float x, float y)
+	{
+		Jump();
+		Engine.Run(5);
+		Touch(TouchPhase.Began, 400, 300);
+		Engine.Step();
+		Touch(TouchPhase.Moved, x, y);
+		Engine.Step();
+	}
+
 	[Fact]
 	public void L1_the_player_runs_on_the_ground_and_a_touch_jumps()
 	{
@@ -106,12 +117,7 @@ public class RunTests : SceneTest
 	public void L3_a_swipe_down_in_the_air_dives_and_landing_clears_it()
 	{
 		Engine.Run(20);
-		Jump();
-		Engine.Run(5);
-		Touch(TouchPhase.Began, 400, 300);
-		Engine.Step();
-		Touch(TouchPhase.Moved, 400, 200);
-		Engine.Step();
+		SwipeInAir(400, 200);
 
 		Assert.Equal(-45, Control.swipeSpeed);
 		Assert.False(Control.canFly2);
@@ -130,12 +136,7 @@ public class RunTests : SceneTest
 	public void L3_a_swipe_right_sets_xswipe_and_no_swipe_works_while_dead()
 	{
 		Engine.Run(20);
-		Jump();
-		Engine.Run(5);
-		Touch(TouchPhase.Began, 400, 300);
-		Engine.Step();
-		Touch(TouchPhase.Moved, 500, 300);
-		Engine.Step();
+		SwipeInAir(500, 300);
 		Assert.True(Control.xswipe);
 		Assert.True(Swipe.swipeX);
 
@@ -145,12 +146,7 @@ public class RunTests : SceneTest
 		Assert.False(Control.xswipe);
 
 		Swipe.death = true;
-		Jump();
-		Engine.Run(5);
-		Touch(TouchPhase.Began, 400, 300);
-		Engine.Step();
-		Touch(TouchPhase.Moved, 400, 200);
-		Engine.Step();
+		SwipeInAir(400, 200);
 		Assert.Equal(0, Control.swipeSpeed);
 		Assert.True(Control.canFly2);
 	}

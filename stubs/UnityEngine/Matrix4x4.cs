@@ -17,8 +17,6 @@ namespace UnityEngine
 			this.n = n;
 		}
 
-		public static Matrix4x4 identity => new Matrix4x4(N.Matrix4x4.Identity);
-
 		public float this[int index]
 		{
 			get => Unsafe.Add(ref n.M11, Check(index));
