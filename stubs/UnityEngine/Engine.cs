@@ -4,7 +4,8 @@
 //   Start runs once on each enabled behaviour that has not started;
 //   FixedUpdate, Update and LateUpdate run on every enabled behaviour of every live object;
 //   physics moves the rigidbodies;
-//   OnTriggerEnter and OnTriggerExit reach both objects of a pair that began or stopped overlapping;
+//   OnTriggerEnter and OnTriggerExit reach both objects of a pair that began or stopped overlapping
+//   (a trigger and another collider, one of them on a rigidbody or a character controller, as in Unity);
 //   OnPreCull runs on the objects that hold a camera;
 //   the objects destroyed during the frame go.
 // Objects made during a frame start in the next. Messages are found by reflection, public or not. An
