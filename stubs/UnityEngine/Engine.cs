@@ -67,7 +67,7 @@ namespace UnityEngine
 					Call(behaviour, "Start");
 			foreach (string message in new[] { "FixedUpdate", "Update", "LateUpdate" })
 				foreach (MonoBehaviour behaviour in behaviours)
-					if (behaviour.enabled && started.Contains(behaviour) && behaviour != null)
+					if (behaviour.enabled && started.Contains(behaviour))
 						Call(behaviour, message);
 			MoveBodies();
 			Triggers();
@@ -145,13 +145,14 @@ namespace UnityEngine
 							now.Add((a, b));
 				}
 			}
+			var current = new HashSet<(Collider, Collider)>(now);
 			foreach ((Collider a, Collider b) in now)
 				if (!touching.Contains((a, b)))
 					Touch(a, b, "OnTriggerEnter");
 			foreach ((Collider a, Collider b) in touching)
-				if (!now.Contains((a, b)) && a != null && b != null)
+				if (!current.Contains((a, b)) && a != null && b != null)
 					Touch(a, b, "OnTriggerExit");
-			touching = new HashSet<(Collider, Collider)>(now);
+			touching = current;
 		}
 
 		private static bool Moves(Collider collider)

@@ -126,10 +126,7 @@ namespace UnityEngine
 			float near = 0, far = float.PositiveInfinity;
 			for (int axis = 0; axis < 3; axis++)
 			{
-				float o = axis == 0 ? ray.origin.x : axis == 1 ? ray.origin.y : ray.origin.z;
-				float d = axis == 0 ? ray.direction.x : axis == 1 ? ray.direction.y : ray.direction.z;
-				float lo = axis == 0 ? box.min.x : axis == 1 ? box.min.y : box.min.z;
-				float hi = axis == 0 ? box.max.x : axis == 1 ? box.max.y : box.max.z;
+				float o = ray.origin[axis], d = ray.direction[axis], lo = box.min[axis], hi = box.max[axis];
 				if (Math.Abs(d) < 1E-09f)
 				{
 					if (o < lo || o > hi)
