@@ -50,12 +50,11 @@ public class MenuScene
 	/// <summary>A short touch at (x, y), with the mouse at the same point, then two more frames.</summary>
 	public static void Tap(float x, float y)
 	{
-		Input.mousePosition = new Vector3(x, y, 0);
-		Input.touches = new[] { new Touch { position = new Vector2(x, y), phase = TouchPhase.Began } };
+		SceneTest.Touch(TouchPhase.Began, x, y);
 		Engine.Step();
-		Input.touches = new[] { new Touch { position = new Vector2(x, y), phase = TouchPhase.Ended } };
+		SceneTest.Touch(TouchPhase.Ended, x, y);
 		Engine.Step();
-		Input.touches = new Touch[0];
+		SceneTest.Release();
 		Engine.Run(2);
 	}
 

@@ -34,13 +34,13 @@ public abstract class SceneTest : IDisposable
 	}
 
 	/// <summary>The first touch at (x, y) in this phase, with the mouse at the same point.</summary>
-	protected static void Touch(TouchPhase phase, float x, float y)
+	public static void Touch(TouchPhase phase, float x, float y)
 	{
 		Input.touches = new[] { new Touch { position = new Vector2(x, y), phase = phase } };
 		Input.mousePosition = new Vector3(x, y, 0);
 	}
 
-	protected static void Release()
+	public static void Release()
 	{
 		Input.touches = new Touch[0];
 	}
