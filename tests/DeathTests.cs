@@ -126,7 +126,7 @@ public class DeathTests : SceneTest
 		respawn.Player = level.player;
 		respawn.spawnPoint = spawn.transform;
 		var far = new GameObject("far");
-		far.transform.position = new Vector3(150, 0.65f, -2.6f);
+		far.transform.position = new Vector3(150, 500, -2.6f);
 		Zone<Teleport>(60).GetComponent<Teleport>().TeleportLocation = far.transform;
 		Zone<TriggerBall>(57).GetComponent<TriggerBall>().ballnummer = 2;
 		GameObject ballStop = Cube("BallStop2", 0, 50);
@@ -138,5 +138,21 @@ public class DeathTests : SceneTest
 		Assert.True(GameObject.Find("Player(Clone)").transform.position.x >= 100);
 		Assert.True(level.player.transform.position.x > 150);
 		Assert.True(ballStop == null);
+
+		GameObject clone = GameObject.Find("Player(Clone)");
+		SwipeScript swipe = clone.GetComponent<SwipeScript>();
+		CharacterController own = clone.GetComponent<CharacterController>();
+		Assert.Same(own, swipe.character);
+		Assert.True(own.isGrounded);
+		Touch(TouchPhase.Began, 400, 300);
+		Engine.Step();
+		Touch(TouchPhase.Moved, 500, 300);
+		Engine.Step();
+		Release();
+		Engine.Run(90);
+		Assert.True(own.isGrounded);
+		Assert.False(level.player.GetComponent<CharacterController>().isGrounded);
+		Assert.False(swipe.swipeX);
+		Assert.False(swipe.xdirection);
 	}
 }

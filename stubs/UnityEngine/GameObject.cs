@@ -2,6 +2,7 @@
 // the lookups the game's scripts make.
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 
 namespace UnityEngine
 {
@@ -74,13 +75,26 @@ namespace UnityEngine
 			return primitive;
 		}
 
+		/// <summary>Copies this object and its live components. As in Unity, a field that points at this
+		/// object or one of its components points at the copy's match; other references stay.</summary>
 		internal GameObject Clone()
 		{
 			var copy = new GameObject(name + "(Clone)") { tag = tag };
 			copy.components.Clear();
-			foreach (Component component in components)
-				if (!component.destroyed)
-					copy.components.Add(component.CloneFor(copy));
+			List<Component> live = components.FindAll(c => !c.destroyed);
+			foreach (Component component in live)
+				copy.components.Add(component.CloneFor(copy));
+			foreach (Component clone in copy.components)
+				for (Type type = clone.GetType(); type != typeof(Object); type = type.BaseType)
+					foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+					{
+						object value = field.GetValue(clone);
+						int index = live.FindIndex(c => ReferenceEquals(c, value));
+						if (ReferenceEquals(value, this))
+							field.SetValue(clone, copy);
+						else if (index >= 0)
+							field.SetValue(clone, copy.components[index]);
+					}
 			return copy;
 		}
 	}
