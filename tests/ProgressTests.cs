@@ -21,7 +21,7 @@ public class ProgressTests : SceneTest
 		saved.check8 = MenuScene.Button("check8", 30, 0);
 		for (int level = 1; level <= 18; level++)
 			MenuScene.Button("Z" + level, 40, 0);
-		foreach (string name in new[] { "ZK2", "ZK3", "ZK4", "Item2", "Item3", "CityLock", "CK1" })
+		foreach (string name in new[] { "ZK2", "ZK3", "ZK4", "Item2", "Item3", "CityLock", "CK1", "E1", "E21" })
 			MenuScene.Button(name, 40, 0);
 	}
 
@@ -42,6 +42,8 @@ public class ProgressTests : SceneTest
 		PlayerPrefs.SetFloat("item1", 1);
 		PlayerPrefs.SetFloat("Stars1", 3);
 		PlayerPrefs.SetFloat("Stars2", 2);
+		PlayerPrefs.SetFloat("Stars1E1", 2);
+		PlayerPrefs.SetFloat("Stars1E2", 3);
 		PlayerPrefs.SetFloat("LevelProgress", 3);
 		PlayerPrefs.SetFloat("coconutAmount", 40);
 		Menu();
@@ -55,12 +57,14 @@ public class ProgressTests : SceneTest
 		Assert.NotNull(GameObject.Find("Item3"));
 		Assert.Equal("Zstar3", Shown("Z1"));
 		Assert.Equal("Zstar2", Shown("Z2"));
+		Assert.Equal("E1star2", Shown("E1"));
+		Assert.Equal("E2star3", Shown("E21"));
 		Assert.Null(GameObject.Find("ZK2"));
 		Assert.Null(GameObject.Find("ZK3"));
 		Assert.NotNull(GameObject.Find("ZK4"));
 		Assert.NotNull(GameObject.Find("CityLock"));
-		Assert.Equal(5, PlayerPrefs.GetFloat("sterAmount"));
-		Assert.Equal("Stars: 5", saved.sterGUI.guiText.text);
+		Assert.Equal(10, PlayerPrefs.GetFloat("sterAmount"));
+		Assert.Equal("Stars: 10", saved.sterGUI.guiText.text);
 		Assert.Equal("Coconuts: 40", saved.kokosGUI.guiText.text);
 	}
 

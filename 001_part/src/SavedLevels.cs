@@ -327,7 +327,8 @@ public class SavedLevels : MonoBehaviour {
 									+PlayerPrefs.GetFloat("Stars15E1")
 									+PlayerPrefs.GetFloat("Stars16E1")
 									+PlayerPrefs.GetFloat("Stars17E1")
-									+PlayerPrefs.GetFloat("Stars18E1");
+									+PlayerPrefs.GetFloat("Stars18E1")
+									+starsE2;
 		    
 			PlayerPrefs.SetFloat("sterAmount",sterAmount);
 			((setSterAmountText) sterGUI.GetComponent(typeof(setSterAmountText))).oneTime = false;
@@ -1320,150 +1321,150 @@ public class SavedLevels : MonoBehaviour {
 			if (PlayerPrefs.GetFloat("Stars18D",0) == 3) D18.renderer.material.mainTexture = (Texture)Resources.Load("Dstar3");
 			
 			
-			if (PlayerPrefs.GetFloat("Stars1E2",0) == 1) E11.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
-			if (PlayerPrefs.GetFloat("Stars1E2",0) == 2) E11.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
-			if (PlayerPrefs.GetFloat("Stars1E2",0) == 3) E11.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
+			if (PlayerPrefs.GetFloat("Stars1E1",0) == 1) E11.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
+			if (PlayerPrefs.GetFloat("Stars1E1",0) == 2) E11.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
+			if (PlayerPrefs.GetFloat("Stars1E1",0) == 3) E11.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
 			
-			if (PlayerPrefs.GetFloat("Stars2E2",0) == 1) E12.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
-			if (PlayerPrefs.GetFloat("Stars2E2",0) == 2) E12.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
-			if (PlayerPrefs.GetFloat("Stars2E2",0) == 3) E12.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
+			if (PlayerPrefs.GetFloat("Stars2E1",0) == 1) E12.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
+			if (PlayerPrefs.GetFloat("Stars2E1",0) == 2) E12.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
+			if (PlayerPrefs.GetFloat("Stars2E1",0) == 3) E12.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
 			
-			if (PlayerPrefs.GetFloat("Stars3E2",0) == 1) E13.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
-			if (PlayerPrefs.GetFloat("Stars3E2",0) == 2) E13.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
-			if (PlayerPrefs.GetFloat("Stars3E2",0) == 3) E13.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
+			if (PlayerPrefs.GetFloat("Stars3E1",0) == 1) E13.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
+			if (PlayerPrefs.GetFloat("Stars3E1",0) == 2) E13.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
+			if (PlayerPrefs.GetFloat("Stars3E1",0) == 3) E13.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
 			
-			if (PlayerPrefs.GetFloat("Stars4E2",0) == 1) E14.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
-			if (PlayerPrefs.GetFloat("Stars4E2",0) == 2) E14.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
-			if (PlayerPrefs.GetFloat("Stars4E2",0) == 3) E14.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
+			if (PlayerPrefs.GetFloat("Stars4E1",0) == 1) E14.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
+			if (PlayerPrefs.GetFloat("Stars4E1",0) == 2) E14.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
+			if (PlayerPrefs.GetFloat("Stars4E1",0) == 3) E14.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
 			
-			if (PlayerPrefs.GetFloat("Stars5E2",0) == 1) E15.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
-			if (PlayerPrefs.GetFloat("Stars5E2",0) == 2) E15.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
-			if (PlayerPrefs.GetFloat("Stars5E2",0) == 3) E15.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
+			if (PlayerPrefs.GetFloat("Stars5E1",0) == 1) E15.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
+			if (PlayerPrefs.GetFloat("Stars5E1",0) == 2) E15.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
+			if (PlayerPrefs.GetFloat("Stars5E1",0) == 3) E15.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
 			
-			if (PlayerPrefs.GetFloat("Stars6E2",0) == 1) E16.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
-			if (PlayerPrefs.GetFloat("Stars6E2",0) == 2) E16.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
-			if (PlayerPrefs.GetFloat("Stars6E2",0) == 3) E16.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
+			if (PlayerPrefs.GetFloat("Stars6E1",0) == 1) E16.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
+			if (PlayerPrefs.GetFloat("Stars6E1",0) == 2) E16.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
+			if (PlayerPrefs.GetFloat("Stars6E1",0) == 3) E16.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
 			
-			if (PlayerPrefs.GetFloat("Stars7E2",0) == 1) E17.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
-			if (PlayerPrefs.GetFloat("Stars7E2",0) == 2) E17.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
-			if (PlayerPrefs.GetFloat("Stars7E2",0) == 3) E17.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
+			if (PlayerPrefs.GetFloat("Stars7E1",0) == 1) E17.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
+			if (PlayerPrefs.GetFloat("Stars7E1",0) == 2) E17.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
+			if (PlayerPrefs.GetFloat("Stars7E1",0) == 3) E17.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
 			
-			if (PlayerPrefs.GetFloat("Stars8E2",0) == 1) E18.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
-			if (PlayerPrefs.GetFloat("Stars8E2",0) == 2) E18.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
-			if (PlayerPrefs.GetFloat("Stars8E2",0) == 3) E18.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
+			if (PlayerPrefs.GetFloat("Stars8E1",0) == 1) E18.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
+			if (PlayerPrefs.GetFloat("Stars8E1",0) == 2) E18.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
+			if (PlayerPrefs.GetFloat("Stars8E1",0) == 3) E18.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
 			
-			if (PlayerPrefs.GetFloat("Stars9E2",0) == 1) E19.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
-			if (PlayerPrefs.GetFloat("Stars9E2",0) == 2) E19.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
-			if (PlayerPrefs.GetFloat("Stars9E2",0) == 3) E19.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
+			if (PlayerPrefs.GetFloat("Stars9E1",0) == 1) E19.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
+			if (PlayerPrefs.GetFloat("Stars9E1",0) == 2) E19.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
+			if (PlayerPrefs.GetFloat("Stars9E1",0) == 3) E19.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
 			
-			if (PlayerPrefs.GetFloat("Stars10E2",0) == 1) E110.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
-			if (PlayerPrefs.GetFloat("Stars10E2",0) == 2) E110.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
-			if (PlayerPrefs.GetFloat("Stars10E2",0) == 3) E110.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
+			if (PlayerPrefs.GetFloat("Stars10E1",0) == 1) E110.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
+			if (PlayerPrefs.GetFloat("Stars10E1",0) == 2) E110.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
+			if (PlayerPrefs.GetFloat("Stars10E1",0) == 3) E110.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
 			
-			if (PlayerPrefs.GetFloat("Stars11E2",0) == 1) E111.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
-			if (PlayerPrefs.GetFloat("Stars11E2",0) == 2) E111.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
-			if (PlayerPrefs.GetFloat("Stars11E2",0) == 3) E111.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
+			if (PlayerPrefs.GetFloat("Stars11E1",0) == 1) E111.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
+			if (PlayerPrefs.GetFloat("Stars11E1",0) == 2) E111.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
+			if (PlayerPrefs.GetFloat("Stars11E1",0) == 3) E111.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
 			
-			if (PlayerPrefs.GetFloat("Stars12E2",0) == 1) E112.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
-			if (PlayerPrefs.GetFloat("Stars12E2",0) == 2) E112.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
-			if (PlayerPrefs.GetFloat("Stars12E2",0) == 3) E112.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
+			if (PlayerPrefs.GetFloat("Stars12E1",0) == 1) E112.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
+			if (PlayerPrefs.GetFloat("Stars12E1",0) == 2) E112.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
+			if (PlayerPrefs.GetFloat("Stars12E1",0) == 3) E112.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
 			
-			if (PlayerPrefs.GetFloat("Stars13E2",0) == 1) E113.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
-			if (PlayerPrefs.GetFloat("Stars13E2",0) == 2) E113.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
-			if (PlayerPrefs.GetFloat("Stars13E2",0) == 3) E113.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
+			if (PlayerPrefs.GetFloat("Stars13E1",0) == 1) E113.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
+			if (PlayerPrefs.GetFloat("Stars13E1",0) == 2) E113.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
+			if (PlayerPrefs.GetFloat("Stars13E1",0) == 3) E113.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
 			
-			if (PlayerPrefs.GetFloat("Stars14E2",0) == 1) E114.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
-			if (PlayerPrefs.GetFloat("Stars14E2",0) == 2) E114.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
-			if (PlayerPrefs.GetFloat("Stars14E2",0) == 3) E114.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
+			if (PlayerPrefs.GetFloat("Stars14E1",0) == 1) E114.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
+			if (PlayerPrefs.GetFloat("Stars14E1",0) == 2) E114.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
+			if (PlayerPrefs.GetFloat("Stars14E1",0) == 3) E114.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
 			
-			if (PlayerPrefs.GetFloat("Stars15E2",0) == 1) E115.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
-			if (PlayerPrefs.GetFloat("Stars15E2",0) == 2) E115.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
-			if (PlayerPrefs.GetFloat("Stars15E2",0) == 3) E115.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
+			if (PlayerPrefs.GetFloat("Stars15E1",0) == 1) E115.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
+			if (PlayerPrefs.GetFloat("Stars15E1",0) == 2) E115.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
+			if (PlayerPrefs.GetFloat("Stars15E1",0) == 3) E115.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
 			
-			if (PlayerPrefs.GetFloat("Stars16E2",0) == 1) E116.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
-			if (PlayerPrefs.GetFloat("Stars16E2",0) == 2) E116.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
-			if (PlayerPrefs.GetFloat("Stars16E2",0) == 3) E116.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
+			if (PlayerPrefs.GetFloat("Stars16E1",0) == 1) E116.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
+			if (PlayerPrefs.GetFloat("Stars16E1",0) == 2) E116.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
+			if (PlayerPrefs.GetFloat("Stars16E1",0) == 3) E116.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
 			
-			if (PlayerPrefs.GetFloat("Stars17E2",0) == 1) E117.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
-			if (PlayerPrefs.GetFloat("Stars17E2",0) == 2) E117.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
-			if (PlayerPrefs.GetFloat("Stars17E2",0) == 3) E117.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
+			if (PlayerPrefs.GetFloat("Stars17E1",0) == 1) E117.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
+			if (PlayerPrefs.GetFloat("Stars17E1",0) == 2) E117.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
+			if (PlayerPrefs.GetFloat("Stars17E1",0) == 3) E117.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
 			
-			if (PlayerPrefs.GetFloat("Stars18E2",0) == 1) E118.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
-			if (PlayerPrefs.GetFloat("Stars18E2",0) == 2) E118.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
-			if (PlayerPrefs.GetFloat("Stars18E2",0) == 3) E118.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
+			if (PlayerPrefs.GetFloat("Stars18E1",0) == 1) E118.renderer.material.mainTexture = (Texture)Resources.Load("E1star1");
+			if (PlayerPrefs.GetFloat("Stars18E1",0) == 2) E118.renderer.material.mainTexture = (Texture)Resources.Load("E1star2");
+			if (PlayerPrefs.GetFloat("Stars18E1",0) == 3) E118.renderer.material.mainTexture = (Texture)Resources.Load("E1star3");
 			
 			
-			if (PlayerPrefs.GetFloat("Stars1E1",0) == 1) E21.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
-			if (PlayerPrefs.GetFloat("Stars1E1",0) == 2) E21.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
-			if (PlayerPrefs.GetFloat("Stars1E1",0) == 3) E21.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
+			if (PlayerPrefs.GetFloat("Stars1E2",0) == 1) E21.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
+			if (PlayerPrefs.GetFloat("Stars1E2",0) == 2) E21.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
+			if (PlayerPrefs.GetFloat("Stars1E2",0) == 3) E21.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
 			
-			if (PlayerPrefs.GetFloat("Stars2E1",0) == 1) E22.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
-			if (PlayerPrefs.GetFloat("Stars2E1",0) == 2) E22.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
-			if (PlayerPrefs.GetFloat("Stars2E1",0) == 3) E22.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
+			if (PlayerPrefs.GetFloat("Stars2E2",0) == 1) E22.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
+			if (PlayerPrefs.GetFloat("Stars2E2",0) == 2) E22.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
+			if (PlayerPrefs.GetFloat("Stars2E2",0) == 3) E22.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
 			
-			if (PlayerPrefs.GetFloat("Stars3E1",0) == 1) E23.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
-			if (PlayerPrefs.GetFloat("Stars3E1",0) == 2) E23.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
-			if (PlayerPrefs.GetFloat("Stars3E1",0) == 3) E23.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
+			if (PlayerPrefs.GetFloat("Stars3E2",0) == 1) E23.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
+			if (PlayerPrefs.GetFloat("Stars3E2",0) == 2) E23.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
+			if (PlayerPrefs.GetFloat("Stars3E2",0) == 3) E23.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
 			
-			if (PlayerPrefs.GetFloat("Stars4E1",0) == 1) E24.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
-			if (PlayerPrefs.GetFloat("Stars4E1",0) == 2) E24.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
-			if (PlayerPrefs.GetFloat("Stars4E1",0) == 3) E24.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
+			if (PlayerPrefs.GetFloat("Stars4E2",0) == 1) E24.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
+			if (PlayerPrefs.GetFloat("Stars4E2",0) == 2) E24.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
+			if (PlayerPrefs.GetFloat("Stars4E2",0) == 3) E24.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
 			
-			if (PlayerPrefs.GetFloat("Stars5E1",0) == 1) E25.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
-			if (PlayerPrefs.GetFloat("Stars5E1",0) == 2) E25.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
-			if (PlayerPrefs.GetFloat("Stars5E1",0) == 3) E25.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
+			if (PlayerPrefs.GetFloat("Stars5E2",0) == 1) E25.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
+			if (PlayerPrefs.GetFloat("Stars5E2",0) == 2) E25.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
+			if (PlayerPrefs.GetFloat("Stars5E2",0) == 3) E25.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
 			
-			if (PlayerPrefs.GetFloat("Stars6E1",0) == 1) E26.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
-			if (PlayerPrefs.GetFloat("Stars6E1",0) == 2) E26.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
-			if (PlayerPrefs.GetFloat("Stars6E1",0) == 3) E26.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
+			if (PlayerPrefs.GetFloat("Stars6E2",0) == 1) E26.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
+			if (PlayerPrefs.GetFloat("Stars6E2",0) == 2) E26.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
+			if (PlayerPrefs.GetFloat("Stars6E2",0) == 3) E26.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
 			
-			if (PlayerPrefs.GetFloat("Stars7E1",0) == 1) E27.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
-			if (PlayerPrefs.GetFloat("Stars7E1",0) == 2) E27.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
-			if (PlayerPrefs.GetFloat("Stars7E1",0) == 3) E27.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
+			if (PlayerPrefs.GetFloat("Stars7E2",0) == 1) E27.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
+			if (PlayerPrefs.GetFloat("Stars7E2",0) == 2) E27.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
+			if (PlayerPrefs.GetFloat("Stars7E2",0) == 3) E27.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
 			
-			if (PlayerPrefs.GetFloat("Stars8E1",0) == 1) E28.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
-			if (PlayerPrefs.GetFloat("Stars8E1",0) == 2) E28.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
-			if (PlayerPrefs.GetFloat("Stars8E1",0) == 3) E28.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
+			if (PlayerPrefs.GetFloat("Stars8E2",0) == 1) E28.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
+			if (PlayerPrefs.GetFloat("Stars8E2",0) == 2) E28.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
+			if (PlayerPrefs.GetFloat("Stars8E2",0) == 3) E28.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
 			
-			if (PlayerPrefs.GetFloat("Stars9E1",0) == 1) E29.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
-			if (PlayerPrefs.GetFloat("Stars9E1",0) == 2) E29.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
-			if (PlayerPrefs.GetFloat("Stars9E1",0) == 3) E29.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
+			if (PlayerPrefs.GetFloat("Stars9E2",0) == 1) E29.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
+			if (PlayerPrefs.GetFloat("Stars9E2",0) == 2) E29.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
+			if (PlayerPrefs.GetFloat("Stars9E2",0) == 3) E29.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
 			
-			if (PlayerPrefs.GetFloat("Stars10E1",0) == 1) E210.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
-			if (PlayerPrefs.GetFloat("Stars10E1",0) == 2) E210.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
-			if (PlayerPrefs.GetFloat("Stars10E1",0) == 3) E210.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
+			if (PlayerPrefs.GetFloat("Stars10E2",0) == 1) E210.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
+			if (PlayerPrefs.GetFloat("Stars10E2",0) == 2) E210.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
+			if (PlayerPrefs.GetFloat("Stars10E2",0) == 3) E210.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
 			
-			if (PlayerPrefs.GetFloat("Stars11E1",0) == 1) E211.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
-			if (PlayerPrefs.GetFloat("Stars11E1",0) == 2) E211.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
-			if (PlayerPrefs.GetFloat("Stars11E1",0) == 3) E211.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
+			if (PlayerPrefs.GetFloat("Stars11E2",0) == 1) E211.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
+			if (PlayerPrefs.GetFloat("Stars11E2",0) == 2) E211.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
+			if (PlayerPrefs.GetFloat("Stars11E2",0) == 3) E211.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
 			
-			if (PlayerPrefs.GetFloat("Stars12E1",0) == 1) E212.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
-			if (PlayerPrefs.GetFloat("Stars12E1",0) == 2) E212.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
-			if (PlayerPrefs.GetFloat("Stars12E1",0) == 3) E212.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
+			if (PlayerPrefs.GetFloat("Stars12E2",0) == 1) E212.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
+			if (PlayerPrefs.GetFloat("Stars12E2",0) == 2) E212.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
+			if (PlayerPrefs.GetFloat("Stars12E2",0) == 3) E212.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
 			
-			if (PlayerPrefs.GetFloat("Stars13E1",0) == 1) E213.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
-			if (PlayerPrefs.GetFloat("Stars13E1",0) == 2) E213.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
-			if (PlayerPrefs.GetFloat("Stars13E1",0) == 3) E213.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
+			if (PlayerPrefs.GetFloat("Stars13E2",0) == 1) E213.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
+			if (PlayerPrefs.GetFloat("Stars13E2",0) == 2) E213.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
+			if (PlayerPrefs.GetFloat("Stars13E2",0) == 3) E213.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
 			
-			if (PlayerPrefs.GetFloat("Stars14E1",0) == 1) E214.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
-			if (PlayerPrefs.GetFloat("Stars14E1",0) == 2) E214.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
-			if (PlayerPrefs.GetFloat("Stars14E1",0) == 3) E214.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
+			if (PlayerPrefs.GetFloat("Stars14E2",0) == 1) E214.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
+			if (PlayerPrefs.GetFloat("Stars14E2",0) == 2) E214.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
+			if (PlayerPrefs.GetFloat("Stars14E2",0) == 3) E214.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
 			
-			if (PlayerPrefs.GetFloat("Stars15E1",0) == 1) E215.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
-			if (PlayerPrefs.GetFloat("Stars15E1",0) == 2) E215.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
-			if (PlayerPrefs.GetFloat("Stars15E1",0) == 3) E215.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
+			if (PlayerPrefs.GetFloat("Stars15E2",0) == 1) E215.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
+			if (PlayerPrefs.GetFloat("Stars15E2",0) == 2) E215.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
+			if (PlayerPrefs.GetFloat("Stars15E2",0) == 3) E215.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
 			
-			if (PlayerPrefs.GetFloat("Stars16E1",0) == 1) E216.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
-			if (PlayerPrefs.GetFloat("Stars16E1",0) == 2) E216.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
-			if (PlayerPrefs.GetFloat("Stars16E1",0) == 3) E216.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
+			if (PlayerPrefs.GetFloat("Stars16E2",0) == 1) E216.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
+			if (PlayerPrefs.GetFloat("Stars16E2",0) == 2) E216.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
+			if (PlayerPrefs.GetFloat("Stars16E2",0) == 3) E216.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
 			
-			if (PlayerPrefs.GetFloat("Stars17E1",0) == 1) E217.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
-			if (PlayerPrefs.GetFloat("Stars17E1",0) == 2) E217.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
-			if (PlayerPrefs.GetFloat("Stars17E1",0) == 3) E217.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
+			if (PlayerPrefs.GetFloat("Stars17E2",0) == 1) E217.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
+			if (PlayerPrefs.GetFloat("Stars17E2",0) == 2) E217.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
+			if (PlayerPrefs.GetFloat("Stars17E2",0) == 3) E217.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
 			
-			if (PlayerPrefs.GetFloat("Stars18E1",0) == 1) E218.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
-			if (PlayerPrefs.GetFloat("Stars18E1",0) == 2) E218.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
-			if (PlayerPrefs.GetFloat("Stars18E1",0) == 3) E218.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
+			if (PlayerPrefs.GetFloat("Stars18E2",0) == 1) E218.renderer.material.mainTexture = (Texture)Resources.Load("E2star1");
+			if (PlayerPrefs.GetFloat("Stars18E2",0) == 2) E218.renderer.material.mainTexture = (Texture)Resources.Load("E2star2");
+			if (PlayerPrefs.GetFloat("Stars18E2",0) == 3) E218.renderer.material.mainTexture = (Texture)Resources.Load("E2star3");
 			
 			onetime = true;
 		}
