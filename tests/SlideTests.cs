@@ -57,6 +57,8 @@ public class SlideTests : SceneTest
 		Assert.True(level.player.transform.position.y > y + 0.2f);
 		Assert.False(Sound.slide);
 		Assert.False(Sound.oneSlide);
+		Engine.Run(150);
+		Assert.Equal(0, Spheres("Grass&Rock"));
 	}
 
 	[Fact]
@@ -85,6 +87,7 @@ public class SlideTests : SceneTest
 		Assert.Equal(0.85f, level.player.transform.localScale.y);
 		Assert.Equal(2, zone.transform.position.y);
 		Assert.Single(AudioSource.played, p => p.clip == Sound.GlijSound);
+		Assert.DoesNotContain(Engine.objects, o => o.name == "Sphere");
 
 		Engine.Run(60);
 		Assert.False(Control.canSlide);

@@ -117,8 +117,9 @@ public class SidescrollControl : MonoBehaviour
 				slidecube.rigidbody.AddForce(Vector3.right*900);
 
 				slidecube.rigidbody.AddForce(Vector3.up*randomHeight);
-				
+				Destroy(slidecube, 2);
 				}
+				else Destroy(slidecube);
 				
 				
 		}

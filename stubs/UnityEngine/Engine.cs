@@ -7,7 +7,7 @@
 //   OnTriggerEnter and OnTriggerExit reach both objects of a pair that began or stopped overlapping
 //   (a trigger and another collider, one of them on a rigidbody or a character controller, as in Unity);
 //   OnPreCull runs on the objects that hold a camera;
-//   the objects destroyed during the frame go.
+//   the objects destroyed during the frame, or due by now after a delay, go.
 // Objects made during a frame start in the next. Messages are found by reflection, public or not. An
 // exception in a script is logged and kept in Engine.errors, and the frame goes on, as in Unity.
 using System;
@@ -22,7 +22,7 @@ namespace UnityEngine
 		public const float FrameTime = 1f / 60f;
 
 		internal static readonly List<GameObject> scene = new List<GameObject>();
-		internal static readonly List<Object> doomed = new List<Object>();
+		internal static readonly List<(Object obj, float at)> doomed = new List<(Object, float)>();
 		private static readonly HashSet<MonoBehaviour> started = new HashSet<MonoBehaviour>();
 		private static HashSet<(Collider, Collider)> touching = new HashSet<(Collider, Collider)>();
 		private static readonly Dictionary<(Type, string), MethodInfo> methods = new Dictionary<(Type, string), MethodInfo>();
@@ -168,8 +168,10 @@ namespace UnityEngine
 
 		private static void Sweep()
 		{
-			foreach (Object obj in doomed.ToArray())
+			foreach ((Object obj, float at) in doomed.ToArray())
 			{
+				if (at > Time.time)
+					continue;
 				obj.destroyed = true;
 				if (obj is GameObject gone)
 				{
@@ -180,7 +182,7 @@ namespace UnityEngine
 				else if (obj is Component component)
 					component.gameObject.components.Remove(component);
 			}
-			doomed.Clear();
+			doomed.RemoveAll(d => d.at <= Time.time);
 			started.RemoveWhere(b => b.destroyed);
 		}
 	}

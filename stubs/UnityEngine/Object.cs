@@ -39,11 +39,12 @@ namespace UnityEngine
 			return name;
 		}
 
-		/// <summary>Removes a GameObject or a component at the end of the frame; null does nothing.</summary>
-		public static void Destroy(Object obj)
+		/// <summary>Removes a GameObject or a component at the end of the frame, or of the first frame
+		/// t seconds of game time later; null does nothing.</summary>
+		public static void Destroy(Object obj, float t = 0)
 		{
 			if (obj != null)
-				Engine.doomed.Add(obj);
+				Engine.doomed.Add((obj, Time.time + t));
 		}
 
 		/// <summary>Clones a GameObject, or the GameObject of a component, with copies of its components,
