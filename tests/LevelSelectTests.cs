@@ -74,7 +74,7 @@ public class LevelSelectTests : SceneTest
 	}
 
 	[Fact]
-	public void M3_a_short_touch_is_a_tap_only_when_cancount_is_set_and_a_slow_swipe_is_none()
+	public void M3_a_short_touch_is_a_tap_only_when_cancount_is_set_and_a_slow_swipe_is_none_nor_marks_the_next()
 	{
 		menu.swype.cancount = false;
 		MenuScene.Tap(menu.slider.Z2);
@@ -89,5 +89,9 @@ public class LevelSelectTests : SceneTest
 		Engine.Step();
 		Assert.Equal(0, menu.slider.counter);
 		Assert.True(menu.swype.couldBeSwipe);
+
+		Swipe(150, 300);
+		Assert.Equal(-1, menu.slider.counter);
+		Assert.False(menu.slider.swipeRechts);
 	}
 }

@@ -4,7 +4,7 @@
  * begins, its position and time are stored. While it moves, horizontal travel beyond comfortZone
  * marks a direction and clears istouch. When it ends, its duration and straight-line distance
  * decide between tap and swipe. The direction flags and couldBeSwipe persist across frames between
- * these phases.
+ * these phases, and a new touch clears them.
  */
 using System;
 
@@ -37,6 +37,9 @@ public class MenuSwype : UnityEngine.MonoBehaviour
 			{
 				this.startPos = touch.position;
 				this.startTime = (float)UnityEngine.Time.time;
+				this.couldBeSwipe = false;
+				this.swipelinks = false;
+				this.swiperechts = false;
 			}
 			else
 			{
@@ -87,7 +90,8 @@ public class MenuSwype : UnityEngine.MonoBehaviour
 						}
 						// A swipe needs a direction flag from the Moved phase, a duration under
 						// maxSwipeTime and a distance over minSwipeDist. couldBeSwipe and the
-						// direction flags are cleared only after such a swipe is accepted.
+						// direction flags are cleared after such a swipe is accepted, and when
+						// the next touch begins.
 						if (((bool)this.couldBeSwipe) && ((((!((((float)swipeTime) >= (float)this.maxSwipeTime))) && (!((((float)swipeDist) <= (float)this.minSwipeDist)))))))
 						{
 							if (this.swiperechts == isTrue)
