@@ -34,7 +34,7 @@ public class StoryTests : SceneTest
 	}
 
 	[Fact]
-	public void M10_pointing_at_skip_loads_the_level_at_once()
+	public void M10_a_press_on_skip_loads_the_level_at_once()
 	{
 		verhaalscriptcont skip = camera.AddComponent<verhaalscriptcont>();
 		skip.level = "City1";
@@ -45,6 +45,10 @@ public class StoryTests : SceneTest
 		Assert.Equal(0, Application.levelRequests);
 
 		Input.mousePosition = new Vector3(5, 2, 0);
+		Engine.Step();
+		Assert.Equal(0, Application.levelRequests);
+
+		Input.SetMouseButton(0, true);
 		Engine.Step();
 		Assert.Equal("City1", Application.loadedLevelName);
 		Assert.Equal(new Vector3(3, 4, 0), loading.transform.position);

@@ -16,7 +16,7 @@ public class verhaalscriptcont : MonoBehaviour {
     {
 		Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
 		RaycastHit hit;
-		if (Physics.Raycast (ray, out hit)){
+		if (Input.GetMouseButton(0) && Physics.Raycast (ray, out hit)){
 			
  
 			if (hit.transform == slaOver) {
