@@ -68,8 +68,9 @@ public class MenuPageTests : SceneTest
 		Assert.Equal(-32, GameObject.Find("ComingSoonBoard").transform.position.y);
 		MenuScene.Tap(slider.menu3);
 		MenuScene.Tap(slider.about);
-		Assert.Equal(4, Application.openedURLs.Count);
+		Assert.Equal(5, Application.openedURLs.Count);
 		Assert.Equal("https://twitter.com/norvatia", Application.openedURLs[3]);
+		Assert.Equal("http://www.norvatia.example", Application.openedURLs[4]);
 	}
 
 	[Fact]

@@ -1001,6 +1001,7 @@ public class LevelSlider : MonoBehaviour {
 
                         hitTwit = false;
                         hitFace = false;
+                        hitAbout = false;
                     }
 
                     if(hit.transform==twitter)

@@ -55,6 +55,7 @@ public class Mudcreate : UnityEngine.MonoBehaviour
 					mud.renderer.material.mainTexture = (UnityEngine.Texture)UnityEngine.Resources.Load("Grass&Rock");
 				mud.rigidbody.AddForce(UnityEngine.Vector3.right * this.force);
 				mud.rigidbody.AddForce(UnityEngine.Vector3.up * (float)upForce);
+				UnityEngine.Object.Destroy(mud, 2);
 			}
 		}
 		else

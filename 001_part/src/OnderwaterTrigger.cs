@@ -72,6 +72,7 @@ public class OnderwaterTrigger : UnityEngine.MonoBehaviour
 				drop1.renderer.material.mainTexture = (UnityEngine.Texture)UnityEngine.Resources.Load("waterkleur");
 				drop1.rigidbody.AddForce(UnityEngine.Vector3.right * (float)sideForce);
 				drop1.rigidbody.AddForce(UnityEngine.Vector3.up * (float)upForce);
+				UnityEngine.Object.Destroy(drop1, 2);
 				drop2 = UnityEngine.GameObject.CreatePrimitive(UnityEngine.PrimitiveType.Sphere);
 				drop2.transform.position = new UnityEngine.Vector3(playerX + offset, playerY, playerZ + 1);
 				drop2.transform.localScale = new UnityEngine.Vector3(0.3f, 0.3f, 0.3f);
@@ -79,6 +80,7 @@ public class OnderwaterTrigger : UnityEngine.MonoBehaviour
 				drop2.renderer.material.mainTexture = (UnityEngine.Texture)UnityEngine.Resources.Load("waterkleur");
 				drop2.rigidbody.AddForce(UnityEngine.Vector3.right * (float)sideForce);
 				drop2.rigidbody.AddForce(UnityEngine.Vector3.up * (float)upForce);
+				UnityEngine.Object.Destroy(drop2, 2);
 				drop3 = UnityEngine.GameObject.CreatePrimitive(UnityEngine.PrimitiveType.Sphere);
 				drop3.transform.position = new UnityEngine.Vector3(playerX + offset, playerY, playerZ + 1);
 				drop3.transform.localScale = new UnityEngine.Vector3(0.3f, 0.3f, 0.3f);
@@ -86,6 +88,7 @@ public class OnderwaterTrigger : UnityEngine.MonoBehaviour
 				drop3.renderer.material.mainTexture = (UnityEngine.Texture)UnityEngine.Resources.Load("waterkleur");
 				drop3.rigidbody.AddForce(UnityEngine.Vector3.right * (float)sideForce);
 				drop3.rigidbody.AddForce(UnityEngine.Vector3.up * (float)upForce);
+				UnityEngine.Object.Destroy(drop3, 2);
 				drop4 = UnityEngine.GameObject.CreatePrimitive(UnityEngine.PrimitiveType.Sphere);
 				drop4.transform.position = new UnityEngine.Vector3(playerX + offset, playerY, playerZ + 1);
 				drop4.transform.localScale = new UnityEngine.Vector3(0.3f, 0.3f, 0.3f);
@@ -93,6 +96,7 @@ public class OnderwaterTrigger : UnityEngine.MonoBehaviour
 				drop4.renderer.material.mainTexture = (UnityEngine.Texture)UnityEngine.Resources.Load("waterkleur");
 				drop4.rigidbody.AddForce(UnityEngine.Vector3.right * (float)sideForce);
 				drop4.rigidbody.AddForce(UnityEngine.Vector3.up * (float)upForce);
+				UnityEngine.Object.Destroy(drop4, 2);
 			}
 			UnityEngine.GameObject slowPlayer;
 			// From frame 26 on, backwardSpeed on the player's SidescrollControl is held at 0 every

@@ -71,6 +71,7 @@ public class WaterSplash : MonoBehaviour
 				gameObject2.renderer.material.mainTexture = (Texture)Resources.Load("waterkleur");
 				gameObject2.rigidbody.AddForce(Vector3.right * (float)num2);
 				gameObject2.rigidbody.AddForce(Vector3.up * (float)num);
+				UnityEngine.Object.Destroy(gameObject2, 2f);
 				GameObject gameObject3 = GameObject.CreatePrimitive(PrimitiveType.Cube);
 				gameObject3.transform.position = new Vector3(x + (float)num3, y, z + 1f);
 				gameObject3.transform.localScale = new Vector3(0.3f, 0.3f, 0.3f);
@@ -78,6 +79,7 @@ public class WaterSplash : MonoBehaviour
 				gameObject3.renderer.material.mainTexture = (Texture)Resources.Load("waterkleur");
 				gameObject3.rigidbody.AddForce(Vector3.right * (float)num2);
 				gameObject3.rigidbody.AddForce(Vector3.up * (float)num);
+				UnityEngine.Object.Destroy(gameObject3, 2f);
 				GameObject gameObject4 = GameObject.CreatePrimitive(PrimitiveType.Cube);
 				gameObject4.transform.position = new Vector3(x + (float)num3, y, z + 1f);
 				gameObject4.transform.localScale = new Vector3(0.3f, 0.3f, 0.3f);
@@ -85,6 +87,7 @@ public class WaterSplash : MonoBehaviour
 				gameObject4.renderer.material.mainTexture = (Texture)Resources.Load("waterkleur");
 				gameObject4.rigidbody.AddForce(Vector3.right * (float)num2);
 				gameObject4.rigidbody.AddForce(Vector3.up * (float)num);
+				UnityEngine.Object.Destroy(gameObject4, 2f);
 				GameObject gameObject5 = GameObject.CreatePrimitive(PrimitiveType.Cube);
 				gameObject5.transform.position = new Vector3(x + (float)num3, y, z + 1f);
 				gameObject5.transform.localScale = new Vector3(0.3f, 0.3f, 0.3f);
@@ -92,6 +95,7 @@ public class WaterSplash : MonoBehaviour
 				gameObject5.renderer.material.mainTexture = (Texture)Resources.Load("waterkleur");
 				gameObject5.rigidbody.AddForce(Vector3.right * (float)num2);
 				gameObject5.rigidbody.AddForce(Vector3.up * (float)num);
+				UnityEngine.Object.Destroy(gameObject5, 2f);
 			}
 			bool flag4 = this.counter > 10f;
 			if (flag4)

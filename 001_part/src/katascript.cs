@@ -1,6 +1,6 @@
 /*
  * Plays a catapult's shot once shoot is set, as bounchy does: kata2 while counter reads 1 to 3,
- * kata3 from 4 to 6, then kata4 at 7, which clears shoot.
+ * kata3 from 4 to 6, then kata4 at 7, which clears shoot and counter.
  */
 using System;
 using UnityEngine;
@@ -10,7 +10,7 @@ public class katascript : MonoBehaviour
 {
 	public bool shoot;
 	/// <summary>
-	/// Never reset, so a second shoot goes straight to kata4 on its first frame.
+	/// Cleared with shoot at kata4, so each shot plays from kata2.
 	/// </summary>
 	public float counter;
 	public void Start()
@@ -34,6 +34,7 @@ public class katascript : MonoBehaviour
 			{
 				base.gameObject.renderer.material.mainTexture = (Texture)Resources.Load("kata4");
 				this.shoot = false;
+				this.counter = 0f;
 			}
 		}
 	}
