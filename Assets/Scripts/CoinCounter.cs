@@ -4,7 +4,6 @@
  */
 using System;
 using UnityEngine;
-using Boo.Lang.Runtime;
 
 [Serializable]
 public class CoinCounter : MonoBehaviour
@@ -24,6 +23,6 @@ public class CoinCounter : MonoBehaviour
 			muntjes += 1;
 			erbij = 0;
 		}
-		gutext.text = RuntimeServices.op_Addition("Coins:", muntjes) as String;
+		gutext.text = "Coins:" + muntjes;
 	}
 }

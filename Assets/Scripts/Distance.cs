@@ -4,7 +4,6 @@
  */
 using System;
 using UnityEngine;
-using Boo.Lang.Runtime;
 
 [Serializable]
 public class Distance : MonoBehaviour
@@ -27,6 +26,6 @@ public class Distance : MonoBehaviour
 			return;
 		}
 		dist = Vector3.Distance(obj1.position, obj2.position);
-		gutext.text = RuntimeServices.op_Addition("Distance:", dist.ToString("F0")) as String;
+		gutext.text = "Distance:" + dist.ToString("F0");
 	}
 }
