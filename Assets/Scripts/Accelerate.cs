@@ -28,8 +28,7 @@ public class Accelerate : MonoBehaviour
 	/// </summary>
 	public virtual void  Update ()
 	{
-		var k=true;
-		if (turn== k && !(Speed <= - MaxSpeed))
+		if (turn && !(Speed <= - MaxSpeed))
 		{
 			Speed = Speed - Acceleration * Time.deltaTime;
 		}

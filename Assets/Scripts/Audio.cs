@@ -85,30 +85,29 @@ public class Audio : MonoBehaviour
 	
 	public virtual void  Update ()
 	{
-		var h=true;
 		// smash plays the source's own clip, while the other flags play their assigned clips as
 		// one-shots.
-		if (!audiouit && smash== h && !oneSmash)
+		if (!audiouit && smash && !oneSmash)
 		{
 			audio.Play();
 			oneSmash = true;
 		}
-		if (!audiouit && glij== h && !oneGlij)
+		if (!audiouit && glij && !oneGlij)
 		{
 			audio.PlayOneShot(GlijSound, 0.5f);
 			oneGlij = true;
 		}
-		if (!audiouit && boink== h && !oneBoink)
+		if (!audiouit && boink && !oneBoink)
 		{
 			audio.PlayOneShot(BoinkSound, 0.5f);
 			oneBoink = true;
 		}
-		if (!audiouit && slide== h && !oneSlide)
+		if (!audiouit && slide && !oneSlide)
 		{
 			audio.PlayOneShot(SlideSound, 0.5f);
 			oneSlide = true;
 		}
-		if (!audiouit && water== h && !oneWater)
+		if (!audiouit && water && !oneWater)
 		{
 			audio.PlayOneShot(WaterSound, 0.7f);
 			oneWater = true;

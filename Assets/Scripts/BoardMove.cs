@@ -17,8 +17,7 @@ public class BoardMove : MonoBehaviour
 	
 	public virtual void  Update ()
 	{
-		var o=true;
-		if (canMove== o)
+		if (canMove)
 		{
 			GameObject coconutCount;
 			coconutCount = GameObject.Find("CoconutCount");

@@ -63,13 +63,12 @@ public class CoconutFinishCount : MonoBehaviour
 
 	public virtual void  Update ()
 	{
-		var h=true;
-		if (startcount== h)
+		if (startcount)
 		{
 			counter += 1 ;
 			// playsound is set later in the same frame, so each tick sounds one frame after its
 			// texture change.
-			if (playsound== h && !audiouit)
+			if (playsound && !audiouit)
 			{
 				audio.Play();
 				playsound = false ;

@@ -19,8 +19,7 @@ public class CreateCube : MonoBehaviour
 	
 	public virtual void  Update ()
 	{
-		var f=true;
-		if (trigger== f)
+		if (trigger)
 		{
 			// The int Range excludes its maximum, so x runs from -15 to -1 plus a jitter of up to
 			// ±0.9. For example, -7 and 0.4 give -6.6.

@@ -14,8 +14,7 @@ public class CryScript : MonoBehaviour
 	
 	public virtual void  Update ()
 	{
-		var g=true;
-		if (cancry== g)
+		if (cancry)
 		{
 			int randomx = UnityEngine.Random.Range(200, 300);
 			// Range(1, 5) returns 1 to 4, so matching 2 succeeds about a quarter of the time. At

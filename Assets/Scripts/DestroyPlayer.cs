@@ -11,8 +11,7 @@ public class DestroyPlayer : MonoBehaviour
 
 	public virtual void  Update ()
 	{
-		var c=true;
-		if (death== c)
+		if (death)
 		{
 			Destroy(gameObject);		
 			

@@ -20,8 +20,7 @@ public class Distance : MonoBehaviour
 
 	public virtual void  Update ()
 	{
-		var f=true;
-		if (death== f)
+		if (death)
 		{
 			return;
 		}

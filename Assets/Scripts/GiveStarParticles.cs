@@ -12,8 +12,7 @@ public class GiveStarParticles : MonoBehaviour
 
 	public virtual void  Update ()
 	{
-		var f=true;
-		if (start== f)
+		if (start)
 		{
 			gameObject.renderer.material.mainTexture = (Texture) Resources.Load("starpart");
 		}

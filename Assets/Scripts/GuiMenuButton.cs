@@ -21,7 +21,6 @@ public class GuiMenuButton : MonoBehaviour
 	
 	public virtual void  Update ()
 	{
-		var @as=true;
 		// Every active touch is tested, but only a touch in its Began phase counts.
 		foreach (var ua in Input.touches) {
 			var a = fireButton.HitTest(ua.position);
@@ -36,7 +35,7 @@ public class GuiMenuButton : MonoBehaviour
 			}
 		}
 	
-		if (hit== @as)
+		if (hit)
 		{
 		Vector3 position = menu.transform.position;
 		position.x = menu.transform.position.x + speed;
@@ -51,7 +50,7 @@ public class GuiMenuButton : MonoBehaviour
 				hit = false;
 			}
 		}
-		if (terug== @as)
+		if (terug)
 		{
 			Vector3 position = menu.transform.position;
 			position.x = menu.transform.position.x - speed;

@@ -14,18 +14,17 @@ public class setStars : MonoBehaviour {
 	public bool onetime3 = false;
 	
 	void  Update (){
-		var boolone = true;
-		if(oneStar == boolone && !onetime1){
+		if(oneStar && !onetime1){
 			gameObject.renderer.material.mainTexture = (Texture)Resources.Load("boardStar1");
 			PlayerPrefs.SetFloat ("coconutAmount", PlayerPrefs.GetFloat("coconutAmount") + 4);
 			onetime1 = true;
 		}
-		if(twoStar == boolone && !onetime2){
+		if(twoStar && !onetime2){
 			gameObject.renderer.material.mainTexture = (Texture)Resources.Load("boardStar2");
 			PlayerPrefs.SetFloat ("coconutAmount", PlayerPrefs.GetFloat("coconutAmount") + 2);
 			onetime2 = true;
 		}
-		if(threeStar == boolone && !onetime3){
+		if(threeStar && !onetime3){
 			gameObject.renderer.material.mainTexture = (Texture)Resources.Load("boardStar3");
 			PlayerPrefs.SetFloat ("coconutAmount", PlayerPrefs.GetFloat("coconutAmount") + 2);
 			onetime3 = true;

@@ -12,13 +12,12 @@ public class setSterAmountText : MonoBehaviour {
 	}
 	
 	void Update () {
-		var realbool = true;
 		if(!oneTime && !coconut){
 			guiText.text = "Stars: "+PlayerPrefs.GetFloat ("sterAmount");
 			oneTime = true;
 		}
 		
-		if(!oneTime && coconut == realbool){
+		if(!oneTime && coconut){
 			guiText.text = "Coconuts: "+PlayerPrefs.GetFloat ("coconutAmount");
 			oneTime = true;
 		}
