@@ -19,32 +19,25 @@ public class MenuScript : UnityEngine.MonoBehaviour
 	}
 	public virtual void Update()
 	{
-		bool isTrue = true;
 		UnityEngine.GameObject finish = UnityEngine.GameObject.FindGameObjectWithTag("Finish");
 		// With gravityForce 5 this adds five times Physics.gravity every frame, on top of normal
 		// gravity.
 		this.rigidbody.AddForce(UnityEngine.Physics.gravity * this.gravityForce);
 		UnityEngine.GameObject mainCamera = UnityEngine.GameObject.FindGameObjectWithTag("MainCamera");
-		float cameraX = (float)mainCamera.transform.position.x;
-		if (!((bool)this.death))
+		float cameraX = mainCamera.transform.position.x;
+		if (!this.death)
 		{
-			finish.transform.position = new UnityEngine.Vector3(cameraX, 25.3f, ((float)(-15)));
-			this.rigidbody.velocity = new UnityEngine.Vector3(((float)0), ((float)0), ((float)0));
+			finish.transform.position = new UnityEngine.Vector3(cameraX, 25.3f, -15);
+			this.rigidbody.velocity = new UnityEngine.Vector3(0, 0, 0);
 		}
-		float newX;
-		UnityEngine.Vector3 finishPosition;
-		int newZ;
-		UnityEngine.Vector3 movedPosition;
-		if (this.death == isTrue)
+		if (this.death)
 		{
-			newX = (float)cameraX;
-			finishPosition = (UnityEngine.Vector3)finish.transform.position;
-			finishPosition.x = (float)newX;
-			finish.transform.position = (UnityEngine.Vector3)finishPosition;
-			newZ = (int)-15;
-			movedPosition = (UnityEngine.Vector3)finish.transform.position;
-			movedPosition.z = (float)newZ;
-			finish.transform.position = (UnityEngine.Vector3)movedPosition;
+			UnityEngine.Vector3 finishPosition = finish.transform.position;
+			finishPosition.x = cameraX;
+			finish.transform.position = finishPosition;
+			UnityEngine.Vector3 movedPosition = finish.transform.position;
+			movedPosition.z = -15;
+			finish.transform.position = movedPosition;
 		}
 	}
 	public virtual void Main()

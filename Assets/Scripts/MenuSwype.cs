@@ -28,46 +28,38 @@ public class MenuSwype : UnityEngine.MonoBehaviour
 	}
 	public virtual void Update()
 	{
-		bool isTrue = true;
-		if (((UnityEngine.Input.touchCount > ((int)0))))
+		if (UnityEngine.Input.touchCount > 0)
 		{
-			UnityEngine.Touch touch = (UnityEngine.Touch)UnityEngine.Input.touches[((int)0)];
-			UnityEngine.TouchPhase phase = (UnityEngine.TouchPhase)touch.phase;
+			UnityEngine.Touch touch = UnityEngine.Input.touches[0];
+			UnityEngine.TouchPhase phase = touch.phase;
 			if (phase == UnityEngine.TouchPhase.Began)
 			{
 				this.startPos = touch.position;
-				this.startTime = (float)UnityEngine.Time.time;
+				this.startTime = UnityEngine.Time.time;
 				this.couldBeSwipe = false;
 				this.swipelinks = false;
 				this.swiperechts = false;
 			}
 			else
 			{
-				UnityEngine.GameObject leftCamera;
-				UnityEngine.GameObject rightCamera;
-				float swipeTime;
-				float swipeDist;
-				UnityEngine.GameObject tapCamera;
-				UnityEngine.GameObject rightSwipeCamera;
-				UnityEngine.GameObject leftSwipeCamera;
 				if (phase == UnityEngine.TouchPhase.Moved)
 				{
 					// Rightward travel: with comfortZone 50, a start at x 100 and the finger now
 					// at x 160 give 60 > 50, so swipelinks is set.
-					if (!((((float)((float)((float)touch.position.x - (float)this.startPos.x))) <= (float)this.comfortZone)))
+					if (touch.position.x - this.startPos.x > this.comfortZone)
 					{
 						this.couldBeSwipe = true;
 						this.swipelinks = true;
-						leftCamera = UnityEngine.GameObject.FindGameObjectWithTag("MainCamera");
+						UnityEngine.GameObject leftCamera = UnityEngine.GameObject.FindGameObjectWithTag("MainCamera");
 						((LevelSlider)leftCamera.GetComponent(typeof(LevelSlider))).istouch = false;
 					}
 					// Leftward travel past -comfortZone sets swiperechts. A finger that goes both
 					// ways in one touch can set both flags.
-					if (!((((float)((float)((float)touch.position.x - (float)this.startPos.x))) >= (float)(-this.comfortZone))))
+					if (touch.position.x - this.startPos.x < -this.comfortZone)
 					{
 						this.couldBeSwipe = true;
 						this.swiperechts = true;
-						rightCamera = UnityEngine.GameObject.FindGameObjectWithTag("MainCamera");
+						UnityEngine.GameObject rightCamera = UnityEngine.GameObject.FindGameObjectWithTag("MainCamera");
 						((LevelSlider)rightCamera.GetComponent(typeof(LevelSlider))).istouch = false;
 					}
 				}
@@ -79,24 +71,24 @@ public class MenuSwype : UnityEngine.MonoBehaviour
 					}
 					if (phase == UnityEngine.TouchPhase.Ended)
 					{
-						swipeTime = (float)((float)UnityEngine.Time.time - (float)this.startTime);
-						swipeDist = (float)(touch.position - this.startPos).magnitude;
+						float swipeTime = UnityEngine.Time.time - this.startTime;
+						float swipeDist = (touch.position - this.startPos).magnitude;
 						// A touch shorter than minSwipeDist counts as a tap, and it is reported
 						// only when cancount is true.
-						if (!((((float)swipeDist) >= (float)this.minSwipeDist)) && this.cancount == isTrue)
+						if (swipeDist < this.minSwipeDist && this.cancount)
 						{
-							tapCamera = UnityEngine.GameObject.FindGameObjectWithTag("MainCamera");
+							UnityEngine.GameObject tapCamera = UnityEngine.GameObject.FindGameObjectWithTag("MainCamera");
 							((LevelSlider)tapCamera.GetComponent(typeof(LevelSlider))).istouch = true;
 						}
 						// A swipe needs a direction flag from the Moved phase, a duration under
 						// maxSwipeTime and a distance over minSwipeDist. couldBeSwipe and the
 						// direction flags are cleared after such a swipe is accepted, and when
 						// the next touch begins.
-						if (((bool)this.couldBeSwipe) && ((((!((((float)swipeTime) >= (float)this.maxSwipeTime))) && (!((((float)swipeDist) <= (float)this.minSwipeDist)))))))
+						if (this.couldBeSwipe && swipeTime < this.maxSwipeTime && swipeDist > this.minSwipeDist)
 						{
-							if (this.swiperechts == isTrue)
+							if (this.swiperechts)
 							{
-								rightSwipeCamera = UnityEngine.GameObject.FindGameObjectWithTag("MainCamera");
+								UnityEngine.GameObject rightSwipeCamera = UnityEngine.GameObject.FindGameObjectWithTag("MainCamera");
 								((LevelSlider)rightSwipeCamera.GetComponent(typeof(LevelSlider))).swipeRechts = true;
 								((LevelSlider)rightSwipeCamera.GetComponent(typeof(LevelSlider))).swipeLinks = false;
 								((LevelSlider)rightSwipeCamera.GetComponent(typeof(LevelSlider))).speed = 0;
@@ -104,14 +96,14 @@ public class MenuSwype : UnityEngine.MonoBehaviour
 								// In this direction counter rises only when cancount is true,
 								// while the other direction always lowers it. If both flags are
 								// set, both blocks run and swipeLinks is left true.
-								if (this.cancount == isTrue)
+								if (this.cancount)
 									((LevelSlider)rightSwipeCamera.GetComponent(typeof(LevelSlider))).counter = ((LevelSlider)rightSwipeCamera.GetComponent(typeof(LevelSlider))).counter + 1;
 								UnityEngine.MonoBehaviour.print("swiperechts");
 								this.swiperechts = false;
 							}
-							if (this.swipelinks == isTrue)
+							if (this.swipelinks)
 							{
-								leftSwipeCamera = UnityEngine.GameObject.FindGameObjectWithTag("MainCamera");
+								UnityEngine.GameObject leftSwipeCamera = UnityEngine.GameObject.FindGameObjectWithTag("MainCamera");
 								((LevelSlider)leftSwipeCamera.GetComponent(typeof(LevelSlider))).swipeLinks = true;
 								((LevelSlider)leftSwipeCamera.GetComponent(typeof(LevelSlider))).swipeRechts = false;
 								((LevelSlider)leftSwipeCamera.GetComponent(typeof(LevelSlider))).counter = ((LevelSlider)leftSwipeCamera.GetComponent(typeof(LevelSlider))).counter - 1;

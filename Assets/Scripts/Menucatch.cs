@@ -17,9 +17,9 @@ public class Menucatch : UnityEngine.MonoBehaviour
 	{
 		UnityEngine.GameObject menuCatch = UnityEngine.GameObject.FindGameObjectWithTag("menucatch");
 		UnityEngine.GameObject finish = UnityEngine.GameObject.FindGameObjectWithTag("Finish");
-		float finishX = (float)finish.transform.position.x;
-		float finishZ = (float)finish.transform.position.z;
-		menuCatch.transform.position = new UnityEngine.Vector3(finishX, ((float)2), finishZ);
+		float finishX = finish.transform.position.x;
+		float finishZ = finish.transform.position.z;
+		menuCatch.transform.position = new UnityEngine.Vector3(finishX, 2, finishZ);
 	}
 	public virtual void Main()
 	{

@@ -18,27 +18,26 @@ public class ObliqueNear : UnityEngine.MonoBehaviour
 		// corner is the clip-space far corner on the plane's side, taken back into camera space.
 		// Scaling the plane by 2 over its dot product with corner fits the new frustum to that
 		// corner.
-		UnityEngine.Vector4 corner = (UnityEngine.Vector4)(((UnityEngine.Matrix4x4)projection.inverse) * (UnityEngine.Vector4)new UnityEngine.Vector4(((float)UnityEngine.Mathf.Sign(((float)clipPlane.x)))
-				, ((float)UnityEngine.Mathf.Sign(((float)clipPlane.y))), 1f, 1f));
-		UnityEngine.Vector4 scaledPlane = clipPlane * ((float)2 / (float)UnityEngine.Vector4.Dot(clipPlane, corner));
+		UnityEngine.Vector4 corner = projection.inverse * new UnityEngine.Vector4(UnityEngine.Mathf.Sign(clipPlane.x), UnityEngine.Mathf.Sign(clipPlane.y), 1f, 1f);
+		UnityEngine.Vector4 scaledPlane = clipPlane * (2 / UnityEngine.Vector4.Dot(clipPlane, corner));
 		// Indices 2, 6, 10 and 14 form the third row in Unity's column-major indexing. Replacing
 		// that row with the scaled plane minus the fourth row makes the plane the near clip plane.
 		projection[2] = scaledPlane.x - projection[3];
 		projection[6] = scaledPlane.y - projection[7];
 		projection[10] = scaledPlane.z - projection[11];
 		projection[14] = scaledPlane.w - projection[15];
-		return (UnityEngine.Matrix4x4)projection;
+		return projection;
 	}
 	public virtual void OnPreCull()
 	{
-		UnityEngine.Matrix4x4 projection = (UnityEngine.Matrix4x4)this.camera.projectionMatrix;
-		UnityEngine.Matrix4x4 worldToCamera = (UnityEngine.Matrix4x4)this.camera.worldToCameraMatrix;
-		UnityEngine.Vector3 planePosition = (UnityEngine.Vector3)worldToCamera.MultiplyPoint(plane.position);
-		UnityEngine.Vector3 planeNormal = (UnityEngine.Vector3)worldToCamera.MultiplyVector((UnityEngine.Vector3)((UnityEngine.Vector3)(-UnityEngine.Vector3.up)));
+		UnityEngine.Matrix4x4 projection = this.camera.projectionMatrix;
+		UnityEngine.Matrix4x4 worldToCamera = this.camera.worldToCameraMatrix;
+		UnityEngine.Vector3 planePosition = worldToCamera.MultiplyPoint(plane.position);
+		UnityEngine.Vector3 planeNormal = worldToCamera.MultiplyVector(-UnityEngine.Vector3.up);
 		planeNormal.Normalize();
-		UnityEngine.Vector4 clipPlane = (UnityEngine.Vector4)planeNormal;
+		UnityEngine.Vector4 clipPlane = planeNormal;
 		clipPlane.w = -UnityEngine.Vector3.Dot(planeNormal, planePosition);
-		this.camera.projectionMatrix = (UnityEngine.Matrix4x4)this.CalculateObliqueMatrix(projection, clipPlane);
+		this.camera.projectionMatrix = this.CalculateObliqueMatrix(projection, clipPlane);
 	}
 	public virtual void Main()
 	{

@@ -16,29 +16,23 @@ public class Paralax : UnityEngine.MonoBehaviour
 	}
 	public virtual void Start()
 	{
-		this.X = (float)UnityEngine.Camera.main.transform.position.x;
+		this.X = UnityEngine.Camera.main.transform.position.x;
 	}
 	public virtual void Update()
 	{
-		float followX;
-		UnityEngine.Vector3 followPosition;
-		float oppositeX;
-		UnityEngine.Vector3 oppositePosition;
-		if (((bool)FollowCamera))
+		if (FollowCamera)
 		{
 			// With offset 4 and the camera 8 units right of its start, x becomes 2. The object's
 			// own starting x is replaced, and offset must be nonzero.
-			followX = (float)((float)((float)UnityEngine.Camera.main.transform.position.x - (float)this.X) / (float)this.offset);
-			followPosition = (UnityEngine.Vector3)this.transform.position;
-			followPosition.x = (float)followX;
-			this.transform.position = (UnityEngine.Vector3)followPosition;
+			UnityEngine.Vector3 followPosition = this.transform.position;
+			followPosition.x = (UnityEngine.Camera.main.transform.position.x - this.X) / this.offset;
+			this.transform.position = followPosition;
 		}
 		else
 		{
-			oppositeX = (float)((float)((float)this.X - (float)UnityEngine.Camera.main.transform.position.x) / (float)this.offset);
-			oppositePosition = (UnityEngine.Vector3)this.transform.position;
-			oppositePosition.x = (float)oppositeX;
-			this.transform.position = (UnityEngine.Vector3)oppositePosition;
+			UnityEngine.Vector3 oppositePosition = this.transform.position;
+			oppositePosition.x = (this.X - UnityEngine.Camera.main.transform.position.x) / this.offset;
+			this.transform.position = oppositePosition;
 		}
 	}
 	public virtual void Main()

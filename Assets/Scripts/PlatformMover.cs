@@ -20,52 +20,45 @@ public class PlatformMover : UnityEngine.MonoBehaviour
 	}
 	public virtual void Start()
 	{
-		this.Xpos = (float)this.transform.position.x;
-		this.Ypos = (float)this.transform.position.y;
+		this.Xpos = this.transform.position.x;
+		this.Ypos = this.transform.position.y;
 	}
 	public virtual void Update()
 	{
-		bool isTrue = true;
-		if (((bool)this.Vert))
+		if (this.Vert)
 		{
 			// max turns true at or below Ypos - maxAmount, and turns false again only between that
 			// limit and Ypos. Above Ypos it is left unchanged.
-			if (!((((float)this.transform.position.y) > ((float)((float)this.Ypos - (float)this.maxAmount)))))
+			if (this.transform.position.y <= this.Ypos - this.maxAmount)
 				this.max = true;
 			else
-				if (!((((float)this.transform.position.y) > (float)this.Ypos)))
+				if (this.transform.position.y <= this.Ypos)
 					this.max = false;
 		}
 		else
 		{
-			if (!((((float)this.transform.position.x) < ((float)((float)this.Xpos + (float)this.maxAmount)))))
+			if (this.transform.position.x >= this.Xpos + this.maxAmount)
 				this.max = true;
 			else
-				if (!((((float)this.transform.position.x) > (float)this.Xpos)))
+				if (this.transform.position.x <= this.Xpos)
 					this.max = false;
 		}
 
-		float lowerY;
-		UnityEngine.Vector3 lowerPosition;
-		float heldY;
-		UnityEngine.Vector3 heldPosition;
-		if ((((this.death == isTrue)) && ((bool)this.Vert)))
-			if (((bool)this.max == false))
+		if (this.death && this.Vert)
+			if (!this.max)
 			{
 				// With Ypos 10, maxAmount 3 and step 0.5, y goes 10, 9.5 and so on down to 7,
 				// where max turns true. A step that does not divide maxAmount overshoots by less
 				// than step.
-				lowerY = (float)((float)this.transform.position.y - (float)this.step);
-				lowerPosition = (UnityEngine.Vector3)this.transform.position;
-				lowerPosition.y = (float)lowerY;
-				this.transform.position = (UnityEngine.Vector3)lowerPosition;
+				UnityEngine.Vector3 lowerPosition = this.transform.position;
+				lowerPosition.y = this.transform.position.y - this.step;
+				this.transform.position = lowerPosition;
 			}
 			else
 			{
-				heldY = (float)((float)this.transform.position.y - 0);
-				heldPosition = (UnityEngine.Vector3)this.transform.position;
-				heldPosition.y = (float)heldY;
-				this.transform.position = (UnityEngine.Vector3)heldPosition;
+				UnityEngine.Vector3 heldPosition = this.transform.position;
+				heldPosition.y = this.transform.position.y - 0;
+				this.transform.position = heldPosition;
 			}
 	}
 	public virtual void Main()

@@ -14,7 +14,7 @@ public class PlayerRespawn : UnityEngine.MonoBehaviour
 	}
 	public virtual void OnTriggerEnter(UnityEngine.Collider other)
 	{
-		UnityEngine.Object.Instantiate((UnityEngine.Object)Player, this.spawnPoint.position, (UnityEngine.Quaternion)UnityEngine.Quaternion.identity);
+		UnityEngine.Object.Instantiate(Player, this.spawnPoint.position, UnityEngine.Quaternion.identity);
 	}
 	public virtual void Main()
 	{

@@ -17,19 +17,18 @@ public class PushObject : UnityEngine.MonoBehaviour
 	}
 	public virtual void OnControllerColliderHit(UnityEngine.ControllerColliderHit hit)
 	{
-		UnityEngine.Rigidbody body = (UnityEngine.Rigidbody)hit.collider.attachedRigidbody;
-		if (((UnityEngine.Object)body == (UnityEngine.Object)null) || body.isKinematic) { return; }
-		if (!((float)hit.moveDirection.y >= -0.3f)) { return; }
-		UnityEngine.Vector3 pushDir;
-		UnityEngine.Vector3 moveDirection = (UnityEngine.Vector3)hit.moveDirection;
+		UnityEngine.Rigidbody body = hit.collider.attachedRigidbody;
+		if (body == null || body.isKinematic) { return; }
+		if (hit.moveDirection.y < -0.3f) { return; }
+		UnityEngine.Vector3 moveDirection = hit.moveDirection;
 		// Moving right with pushPower 2 gives (1, 0.5, -0.2) * 2 = (2, 1, -0.4).
-		pushDir = new UnityEngine.Vector3(((float)((float)moveDirection.x)), 0.5f, -0.2f);
+		UnityEngine.Vector3 pushDir = new UnityEngine.Vector3(moveDirection.x, 0.5f, -0.2f);
 		body.velocity = pushDir * this.pushPower;
 		// Each assignment replaces the rotation, so only the last one remains: 3000 degrees about
 		// Vector3.up, which is 120 degrees.
-		body.transform.rotation = (UnityEngine.Quaternion)UnityEngine.Quaternion.AngleAxis(((float)3000), (UnityEngine.Vector3)UnityEngine.Vector3.right);
-		body.transform.rotation = (UnityEngine.Quaternion)UnityEngine.Quaternion.AngleAxis(((float)3000), (UnityEngine.Vector3)UnityEngine.Vector3.forward);
-		body.transform.rotation = (UnityEngine.Quaternion)UnityEngine.Quaternion.AngleAxis(((float)3000), (UnityEngine.Vector3)UnityEngine.Vector3.up);
+		body.transform.rotation = UnityEngine.Quaternion.AngleAxis(3000, UnityEngine.Vector3.right);
+		body.transform.rotation = UnityEngine.Quaternion.AngleAxis(3000, UnityEngine.Vector3.forward);
+		body.transform.rotation = UnityEngine.Quaternion.AngleAxis(3000, UnityEngine.Vector3.up);
 	}
 	public virtual void Main()
 	{

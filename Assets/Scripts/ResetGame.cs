@@ -12,7 +12,7 @@ public class ResetGame : UnityEngine.MonoBehaviour
 	}
 	public virtual void OnTriggerEnter(UnityEngine.Collider other)
 	{
-		if ((((string)other.tag) == "Player"))
+		if (other.tag == "Player")
 		{
 			UnityEngine.GameObject mainCamera = UnityEngine.GameObject.FindGameObjectWithTag("MainCamera");
 			((SmoothFollow2D)mainCamera.GetComponent(typeof(SmoothFollow2D))).death = true;

@@ -23,8 +23,8 @@ public class RollABall : UnityEngine.MonoBehaviour
 	{
 		// circ is the circumference from the collider's half-width along x: a radius of 0.5 gives
 		// about 3.14.
-		this.circ = (float)((float)UnityEngine.Mathf.PI * 2f) * (float)this.collider.bounds.extents.x;
-		this.previousPosition = (UnityEngine.Vector3)this.transform.position;
+		this.circ = UnityEngine.Mathf.PI * 2f * this.collider.bounds.extents.x;
+		this.previousPosition = this.transform.position;
 	}
 
 	public virtual void Update()
@@ -36,12 +36,12 @@ public class RollABall : UnityEngine.MonoBehaviour
 
 	public virtual void LateUpdate()
 	{
-		UnityEngine.Vector3 movement = (UnityEngine.Vector3)((UnityEngine.Vector3)this.transform.position - (UnityEngine.Vector3)this.previousPosition);
+		UnityEngine.Vector3 movement = this.transform.position - this.previousPosition;
 		// (z, 0, -x) is the axis perpendicular to travel in the ground plane. Moving 1 unit along
 		// x with circ 3.14 rotates the ball about -114.6 degrees around z.
-		movement = new UnityEngine.Vector3(((float)((float)movement.z)), ((float)0), ((float)-((float)movement.x)));
-		this.transform.Rotate(movement / this.circ * (float)360, UnityEngine.Space.World);
-		this.previousPosition = (UnityEngine.Vector3)this.transform.position;
+		movement = new UnityEngine.Vector3(movement.z, 0, -movement.x);
+		this.transform.Rotate(movement / this.circ * 360, UnityEngine.Space.World);
+		this.previousPosition = this.transform.position;
 	}
 
 	public virtual void Main()
