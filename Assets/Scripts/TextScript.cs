@@ -23,49 +23,48 @@ public class TextScript : MonoBehaviour
 	public float gravityForce = 5;
 	public void Update()
 	{
-		bool flag = true;
-		this.rigidbody.AddForce(Physics.gravity * (float)this.gravityForce);
-		GameObject gameObject = GameObject.FindGameObjectWithTag("MainCamera");
-		float x = gameObject.transform.position.x;
-		float y = gameObject.transform.position.y;
-		float z = gameObject.transform.position.z;
+		this.rigidbody.AddForce(Physics.gravity * this.gravityForce);
+		GameObject mainCamera = GameObject.FindGameObjectWithTag("MainCamera");
+		float x = mainCamera.transform.position.x;
+		float y = mainCamera.transform.position.y;
+		float z = mainCamera.transform.position.z;
 		// While trigger1 is false the sign is pinned at height 25.3 with zero velocity; once it is
 		// set only x and z are pinned, so gravityForce can move it up or down.
 		if (!this.trigger1)
 		{
-			base.gameObject.transform.position = new Vector3(x, 25.3f, -13f);
-			base.rigidbody.velocity = new Vector3(0f, 0f, 0f);
+			gameObject.transform.position = new Vector3(x, 25.3f, -13f);
+			rigidbody.velocity = new Vector3(0f, 0f, 0f);
 		}
-		if (this.trigger1 == flag)
+		if (this.trigger1)
 		{
-			Vector3 position = base.gameObject.transform.position;
+			Vector3 position = gameObject.transform.position;
 			position.x = x;
-			base.gameObject.transform.position = position;
-			Vector3 position2 = base.gameObject.transform.position;
-			position2.z = -13f;
-			base.gameObject.transform.position = position2;
+			gameObject.transform.position = position;
+			Vector3 lanePosition = gameObject.transform.position;
+			lanePosition.z = -13f;
+			gameObject.transform.position = lanePosition;
 		}
-		if (this.trigger2 == flag)
+		if (this.trigger2)
 		{
-			base.gameObject.renderer.material.mainTexture = (Texture)Resources.Load("GoodJob");
+			gameObject.renderer.material.mainTexture = (Texture)Resources.Load("GoodJob");
 			// trigger6 and trigger7 are tested after this block, so clearing them here lets
 			// trigger2 keep the GoodJob texture this frame.
 			this.trigger6 = false;
 			this.trigger7 = false;
 		}
-		if (this.trigger3 == flag)
+		if (this.trigger3)
 		{
 			this.gravityForce = -5f;
 		}
-		if (this.trigger4 == flag)
+		if (this.trigger4)
 		{
-			base.gameObject.renderer.material.mainTexture = (Texture)Resources.Load("JumpText");
-			base.gameObject.transform.position = new Vector3(x, 8.6f, -13f);
+			gameObject.renderer.material.mainTexture = (Texture)Resources.Load("JumpText");
+			gameObject.transform.position = new Vector3(x, 8.6f, -13f);
 			this.gravityForce = 5f;
 		}
-		if (this.trigger5 == flag)
+		if (this.trigger5)
 		{
-			base.gameObject.transform.position = new Vector3(x, 25.3f, -13f);
+			gameObject.transform.position = new Vector3(x, 25.3f, -13f);
 			this.gravityForce = 5f;
 			this.trigger1 = false;
 			this.trigger2 = false;
@@ -73,22 +72,22 @@ public class TextScript : MonoBehaviour
 			this.trigger4 = false;
 			this.trigger5 = false;
 		}
-		if (this.trigger6 == flag)
+		if (this.trigger6)
 		{
 			this.trigger2 = false;
 			this.trigger1 = true;
-			base.gameObject.renderer.material.mainTexture = (Texture)Resources.Load("Parachute");
+			gameObject.renderer.material.mainTexture = (Texture)Resources.Load("Parachute");
 		}
-		if (this.trigger7 == flag)
+		if (this.trigger7)
 		{
 			this.gravityForce = 0f;
 			this.trigger2 = false;
 			this.trigger1 = true;
-			base.gameObject.renderer.material.mainTexture = (Texture)Resources.Load("swipeDown");
+			gameObject.renderer.material.mainTexture = (Texture)Resources.Load("swipeDown");
 		}
-		if (this.trigger8 == flag)
+		if (this.trigger8)
 		{
-			base.gameObject.renderer.material.mainTexture = (Texture)Resources.Load("wellDone");
+			gameObject.renderer.material.mainTexture = (Texture)Resources.Load("wellDone");
 		}
 	}
 }

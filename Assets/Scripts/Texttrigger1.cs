@@ -10,11 +10,10 @@ public class Texttrigger1 : MonoBehaviour
 {
 	public void OnTriggerEnter(Collider other)
 	{
-		bool flag = other.tag == "Player";
-		if (flag)
+		if (other.tag == "Player")
 		{
-			GameObject gameObject = GameObject.Find("Text");
-			TextScript textScript = (TextScript)gameObject.GetComponent(typeof(TextScript));
+			GameObject text = GameObject.Find("Text");
+			TextScript textScript = (TextScript)text.GetComponent(typeof(TextScript));
 			textScript.trigger1 = true;
 		}
 	}

@@ -24,33 +24,30 @@ public class TouchscriptSplash : MonoBehaviour
 	}
 	public void Update()
 	{
-		bool flag = true;
-		if (this.startcount == flag)
+		if (this.startcount)
 		{
 			this.speed += 1f;
 		}
 		if (this.speed > 5f)
 		{
-			GameObject gameObject = GameObject.FindGameObjectWithTag("MainCamera");
-			LevelSlider levelSlider = (LevelSlider)gameObject.GetComponent(typeof(LevelSlider));
+			GameObject mainCamera = GameObject.FindGameObjectWithTag("MainCamera");
+			LevelSlider levelSlider = (LevelSlider)mainCamera.GetComponent(typeof(LevelSlider));
 			levelSlider.canswipe = true;
-			GameObject gameObject2 = GameObject.FindGameObjectWithTag("MainCamera");
-			MenuSwype menuSwype = (MenuSwype)gameObject2.GetComponent(typeof(MenuSwype));
+			MenuSwype menuSwype = (MenuSwype)mainCamera.GetComponent(typeof(MenuSwype));
 			menuSwype.cancount = true;
 			this.startcount = false;
 		}
-		if (this.firsthit == flag && Input.GetMouseButton(0))
+		if (this.firsthit && Input.GetMouseButton(0))
 		{
 			Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
-			RaycastHit raycastHit = default(RaycastHit);
-			bool flag2 = Physics.Raycast(ray, out raycastHit);
+			RaycastHit raycastHit;
 			// firsthit is cleared on the first hit, so later presses skip the raycast entirely.
-			if (flag2 && raycastHit.transform == this.StartButton && this.firsthit == flag)
+			if (Physics.Raycast(ray, out raycastHit) && raycastHit.transform == this.StartButton && this.firsthit)
 			{
-				GameObject gameObject3 = GameObject.FindGameObjectWithTag("Levels");
-				gameObject3.transform.position = new Vector3(-7.5f, 8f, 0f);
-				GameObject gameObject4 = GameObject.FindGameObjectWithTag("taptoplay");
-				gameObject4.transform.position = new Vector3(-7.5f, 8f, -100f);
+				GameObject levels = GameObject.FindGameObjectWithTag("Levels");
+				levels.transform.position = new Vector3(-7.5f, 8f, 0f);
+				GameObject tapToPlay = GameObject.FindGameObjectWithTag("taptoplay");
+				tapToPlay.transform.position = new Vector3(-7.5f, 8f, -100f);
 				this.startcount = true;
 				this.firsthit = false;
 			}

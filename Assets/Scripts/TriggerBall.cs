@@ -11,11 +11,10 @@ public class TriggerBall : MonoBehaviour
 	public float ballnummer;
 	public void OnTriggerEnter(Collider other)
 	{
-		bool flag = other.tag == "Player";
-		if (flag)
+		if (other.tag == "Player")
 		{
-			GameObject gameObject = GameObject.Find("BallStop" + this.ballnummer);
-			UnityEngine.Object.Destroy(gameObject);
+			GameObject ballStop = GameObject.Find("BallStop" + this.ballnummer);
+			UnityEngine.Object.Destroy(ballStop);
 		}
 	}
 }

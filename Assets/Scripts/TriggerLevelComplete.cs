@@ -23,41 +23,34 @@ public class TriggerLevelComplete : MonoBehaviour
 	public bool adOnce;
 	public void OnTriggerEnter(Collider other)
 	{
-		bool flag = other.tag == "Player";
-		if (flag)
+		if (other.tag == "Player")
 		{
-			GameObject gameObject = GameObject.Find("Main Camera");
-			SmoothFollow2D smoothFollow2D = (SmoothFollow2D)gameObject.GetComponent(typeof(SmoothFollow2D));
+			GameObject mainCamera = GameObject.Find("Main Camera");
+			SmoothFollow2D smoothFollow2D = (SmoothFollow2D)mainCamera.GetComponent(typeof(SmoothFollow2D));
 			smoothFollow2D.levelComplete = true;
-			GameObject gameObject2 = GameObject.FindGameObjectWithTag("board");
-			BoardMove boardMove = (BoardMove)gameObject2.GetComponent(typeof(BoardMove));
+			GameObject board = GameObject.FindGameObjectWithTag("board");
+			BoardMove boardMove = (BoardMove)board.GetComponent(typeof(BoardMove));
 			boardMove.canMove = true;
-			GameObject gameObject3 = GameObject.FindGameObjectWithTag("MainCamera");
-			touchScript touchScript = (touchScript)gameObject3.GetComponent(typeof(touchScript));
+			GameObject touchCamera = GameObject.FindGameObjectWithTag("MainCamera");
+			touchScript touchScript = (touchScript)touchCamera.GetComponent(typeof(touchScript));
 			touchScript.canPause = true;
 			this.triggered = true;
 		}
 	}
 	public void Update()
 	{
-		bool flag = true;
-		bool flag2 = this.triggered == flag;
-		if (flag2)
+		if (this.triggered)
 		{
 			// The counter stops at 80, so the ad is tried only on the frames where it reads 61 to
 			// 80; if nothing is preloaded in those 20 frames, no ad appears.
-			bool flag3 = this.counter < 80f;
-			if (flag3)
+			if (this.counter < 80f)
 			{
 				this.counter += 1f;
-				bool flag4 = this.counter > 60f;
-				if (flag4)
+				if (this.counter > 60f)
 				{
-					bool flag5 = !this.adOnce;
-					if (flag5)
+					if (!this.adOnce)
 					{
-						bool flag6 = AppLovin.HasPreloadedInterstitial();
-						if (flag6)
+						if (AppLovin.HasPreloadedInterstitial())
 						{
 							AppLovin.ShowInterstitial();
 							this.adOnce = true;
@@ -68,54 +61,45 @@ public class TriggerLevelComplete : MonoBehaviour
 		}
 		// check makes this run once: when this level's stored rating, under the key written
 		// below, is above zero, kanvolgend is enabled and the Continue texture is swapped.
-		bool flag7 = PlayerPrefs.GetFloat("Stars" + this.HuidigLevel + this.levelsoort) > 0f && !this.check;
-		if (flag7)
+		if (PlayerPrefs.GetFloat("Stars" + this.HuidigLevel + this.levelsoort) > 0f && !this.check)
 		{
-			GameObject gameObject = GameObject.Find("Main Camera");
-			touchScript touchScript = (touchScript)gameObject.GetComponent(typeof(touchScript));
+			GameObject mainCamera = GameObject.Find("Main Camera");
+			touchScript touchScript = (touchScript)mainCamera.GetComponent(typeof(touchScript));
 			touchScript.kanvolgend = true;
-			GameObject gameObject2 = GameObject.Find("Continue");
-			gameObject2.renderer.material.mainTexture = (Texture)Resources.Load("boardContinueAf");
+			GameObject continueBoard = GameObject.Find("Continue");
+			continueBoard.renderer.material.mainTexture = (Texture)Resources.Load("boardContinueAf");
 			this.check = true;
 		}
 		// A missing key reads as 0, so this seeds progress at 1; it runs every frame, even before
 		// the player arrives.
-		bool flag8 = PlayerPrefs.GetFloat("LevelProgress" + this.levelsoort) == 0f;
-		if (flag8)
+		if (PlayerPrefs.GetFloat("LevelProgress" + this.levelsoort) == 0f)
 		{
 			PlayerPrefs.SetFloat("LevelProgress" + this.levelsoort, 1f);
 		}
-		bool flag9 = this.triggered == flag;
-		if (flag9)
+		if (this.triggered)
 		{
-			bool flag10 = this.vierkokos == flag;
-			if (flag10)
+			if (this.vierkokos)
 			{
-				bool flag11 = PlayerPrefs.GetFloat("LevelProgress" + this.levelsoort) == this.HuidigLevel;
-				if (flag11)
+				if (PlayerPrefs.GetFloat("LevelProgress" + this.levelsoort) == this.HuidigLevel)
 				{
 					PlayerPrefs.SetFloat("LevelProgress" + this.levelsoort, this.HuidigLevel + 1f);
 				}
 				// Keys join number and text, e.g. HuidigLevel 3 with levelsoort A gives Stars3A; a
 				// stored 0 or 1 becomes 1, while 2 or 3 is kept.
-				bool flag12 = PlayerPrefs.GetFloat("Stars" + this.HuidigLevel + this.levelsoort) < 2f;
-				if (flag12)
+				if (PlayerPrefs.GetFloat("Stars" + this.HuidigLevel + this.levelsoort) < 2f)
 				{
 					PlayerPrefs.SetFloat("Stars" + this.HuidigLevel + this.levelsoort, 1f);
 				}
 			}
-			bool flag13 = this.zeskokos == flag;
-			if (flag13)
+			if (this.zeskokos)
 			{
 				// A stored value below 3 becomes 2, so an earned 3 is never lowered here.
-				bool flag14 = PlayerPrefs.GetFloat("Stars" + this.HuidigLevel + this.levelsoort) < 3f;
-				if (flag14)
+				if (PlayerPrefs.GetFloat("Stars" + this.HuidigLevel + this.levelsoort) < 3f)
 				{
 					PlayerPrefs.SetFloat("Stars" + this.HuidigLevel + this.levelsoort, 2f);
 				}
 			}
-			bool flag15 = this.achtkokos == flag;
-			if (flag15)
+			if (this.achtkokos)
 			{
 				PlayerPrefs.SetFloat("Stars" + this.HuidigLevel + this.levelsoort, 3f);
 			}

@@ -16,21 +16,17 @@ public class VerhaalSchuifScript : MonoBehaviour
 	}
 	public void Update()
 	{
-		float num = base.gameObject.transform.position.x - 0.08f;
-		Vector3 position = base.gameObject.transform.position;
-		position.x = num;
-		base.gameObject.transform.position = position;
-		bool flag = base.gameObject.transform.position.x < -50f;
-		if (flag)
+		Vector3 position = gameObject.transform.position;
+		position.x = gameObject.transform.position.x - 0.08f;
+		gameObject.transform.position = position;
+		if (gameObject.transform.position.x < -50f)
 		{
-			float x = this.camera1.position.x;
-			Vector3 position2 = this.loading.position;
-			position2.x = x;
-			this.loading.position = position2;
-			float y = this.camera1.position.y;
-			Vector3 position3 = this.loading.position;
-			position3.y = y;
-			this.loading.position = position3;
+			Vector3 loadingPosition = this.loading.position;
+			loadingPosition.x = this.camera1.position.x;
+			this.loading.position = loadingPosition;
+			loadingPosition = this.loading.position;
+			loadingPosition.y = this.camera1.position.y;
+			this.loading.position = loadingPosition;
 			Application.LoadLevel(this.level);
 		}
 	}

@@ -19,86 +19,80 @@ public class WaterSplash : MonoBehaviour
 	public float counter;
 	public void OnTriggerEnter(Collider other)
 	{
-		bool flag = other.tag == "Player";
-		if (flag)
+		if (other.tag == "Player")
 		{
-			GameObject gameObject = GameObject.FindGameObjectWithTag("Player");
+			GameObject player = GameObject.FindGameObjectWithTag("Player");
 			MonoBehaviour.print("triggerenter");
 			// Re-entering mid-splash does not zero counter, so the running splash simply
 			// continues.
 			this.trigger = true;
-			GameObject gameObject2 = GameObject.Find("LoadingScreen");
-			Audio audio = (Audio)gameObject2.GetComponent(typeof(Audio));
+			GameObject loadingScreen = GameObject.Find("LoadingScreen");
+			Audio audio = (Audio)loadingScreen.GetComponent(typeof(Audio));
 			audio.water = true;
 		}
 	}
 	public void OnTriggerExit(Collider other)
 	{
-		bool flag = other.tag == "Player";
-		if (flag)
+		if (other.tag == "Player")
 		{
 			MonoBehaviour.print("triggerexit");
-			GameObject gameObject = GameObject.Find("LoadingScreen");
-			Audio audio = (Audio)gameObject.GetComponent(typeof(Audio));
+			GameObject loadingScreen = GameObject.Find("LoadingScreen");
+			Audio audio = (Audio)loadingScreen.GetComponent(typeof(Audio));
 			audio.water = false;
 			audio.oneWater = false;
 		}
 	}
 	public void Update()
 	{
-		bool flag = true;
-		bool flag2 = this.trigger == flag;
-		if (flag2)
+		if (this.trigger)
 		{
 			this.counter += 1f;
-			bool flag3 = this.counter < 10f;
-			if (flag3)
+			if (this.counter < 10f)
 			{
-				GameObject gameObject = GameObject.FindGameObjectWithTag("Player");
-				Vector3 position = gameObject.transform.position;
+				GameObject player = GameObject.FindGameObjectWithTag("Player");
+				Vector3 position = player.transform.position;
 				float x = position.x;
 				float y = position.y;
 				float z = position.z;
 				// Integer Range excludes its max: the up force is -500 to 1099, the right force
 				// -100 to 1099 and the x offset 1 or 2, shared by all four cubes of the batch.
-				int num = UnityEngine.Random.Range(-500, 1100);
-				int num2 = UnityEngine.Random.Range(-100, 1100);
-				int num3 = UnityEngine.Random.Range(1, 3);
-				GameObject gameObject2 = GameObject.CreatePrimitive(PrimitiveType.Cube);
-				gameObject2.transform.position = new Vector3(x + (float)num3, y, z + 1f);
-				gameObject2.transform.localScale = new Vector3(0.3f, 0.3f, 0.3f);
-				gameObject2.AddComponent(typeof(Rigidbody));
-				gameObject2.renderer.material.mainTexture = (Texture)Resources.Load("waterkleur");
-				gameObject2.rigidbody.AddForce(Vector3.right * (float)num2);
-				gameObject2.rigidbody.AddForce(Vector3.up * (float)num);
-				UnityEngine.Object.Destroy(gameObject2, 2f);
-				GameObject gameObject3 = GameObject.CreatePrimitive(PrimitiveType.Cube);
-				gameObject3.transform.position = new Vector3(x + (float)num3, y, z + 1f);
-				gameObject3.transform.localScale = new Vector3(0.3f, 0.3f, 0.3f);
-				gameObject3.AddComponent(typeof(Rigidbody));
-				gameObject3.renderer.material.mainTexture = (Texture)Resources.Load("waterkleur");
-				gameObject3.rigidbody.AddForce(Vector3.right * (float)num2);
-				gameObject3.rigidbody.AddForce(Vector3.up * (float)num);
-				UnityEngine.Object.Destroy(gameObject3, 2f);
-				GameObject gameObject4 = GameObject.CreatePrimitive(PrimitiveType.Cube);
-				gameObject4.transform.position = new Vector3(x + (float)num3, y, z + 1f);
-				gameObject4.transform.localScale = new Vector3(0.3f, 0.3f, 0.3f);
-				gameObject4.AddComponent(typeof(Rigidbody));
-				gameObject4.renderer.material.mainTexture = (Texture)Resources.Load("waterkleur");
-				gameObject4.rigidbody.AddForce(Vector3.right * (float)num2);
-				gameObject4.rigidbody.AddForce(Vector3.up * (float)num);
-				UnityEngine.Object.Destroy(gameObject4, 2f);
-				GameObject gameObject5 = GameObject.CreatePrimitive(PrimitiveType.Cube);
-				gameObject5.transform.position = new Vector3(x + (float)num3, y, z + 1f);
-				gameObject5.transform.localScale = new Vector3(0.3f, 0.3f, 0.3f);
-				gameObject5.AddComponent(typeof(Rigidbody));
-				gameObject5.renderer.material.mainTexture = (Texture)Resources.Load("waterkleur");
-				gameObject5.rigidbody.AddForce(Vector3.right * (float)num2);
-				gameObject5.rigidbody.AddForce(Vector3.up * (float)num);
-				UnityEngine.Object.Destroy(gameObject5, 2f);
+				int upForce = UnityEngine.Random.Range(-500, 1100);
+				int sideForce = UnityEngine.Random.Range(-100, 1100);
+				int offset = UnityEngine.Random.Range(1, 3);
+				GameObject cube1 = GameObject.CreatePrimitive(PrimitiveType.Cube);
+				cube1.transform.position = new Vector3(x + offset, y, z + 1f);
+				cube1.transform.localScale = new Vector3(0.3f, 0.3f, 0.3f);
+				cube1.AddComponent(typeof(Rigidbody));
+				cube1.renderer.material.mainTexture = (Texture)Resources.Load("waterkleur");
+				cube1.rigidbody.AddForce(Vector3.right * sideForce);
+				cube1.rigidbody.AddForce(Vector3.up * upForce);
+				UnityEngine.Object.Destroy(cube1, 2f);
+				GameObject cube2 = GameObject.CreatePrimitive(PrimitiveType.Cube);
+				cube2.transform.position = new Vector3(x + offset, y, z + 1f);
+				cube2.transform.localScale = new Vector3(0.3f, 0.3f, 0.3f);
+				cube2.AddComponent(typeof(Rigidbody));
+				cube2.renderer.material.mainTexture = (Texture)Resources.Load("waterkleur");
+				cube2.rigidbody.AddForce(Vector3.right * sideForce);
+				cube2.rigidbody.AddForce(Vector3.up * upForce);
+				UnityEngine.Object.Destroy(cube2, 2f);
+				GameObject cube3 = GameObject.CreatePrimitive(PrimitiveType.Cube);
+				cube3.transform.position = new Vector3(x + offset, y, z + 1f);
+				cube3.transform.localScale = new Vector3(0.3f, 0.3f, 0.3f);
+				cube3.AddComponent(typeof(Rigidbody));
+				cube3.renderer.material.mainTexture = (Texture)Resources.Load("waterkleur");
+				cube3.rigidbody.AddForce(Vector3.right * sideForce);
+				cube3.rigidbody.AddForce(Vector3.up * upForce);
+				UnityEngine.Object.Destroy(cube3, 2f);
+				GameObject cube4 = GameObject.CreatePrimitive(PrimitiveType.Cube);
+				cube4.transform.position = new Vector3(x + offset, y, z + 1f);
+				cube4.transform.localScale = new Vector3(0.3f, 0.3f, 0.3f);
+				cube4.AddComponent(typeof(Rigidbody));
+				cube4.renderer.material.mainTexture = (Texture)Resources.Load("waterkleur");
+				cube4.rigidbody.AddForce(Vector3.right * sideForce);
+				cube4.rigidbody.AddForce(Vector3.up * upForce);
+				UnityEngine.Object.Destroy(cube4, 2f);
 			}
-			bool flag4 = this.counter > 10f;
-			if (flag4)
+			if (this.counter > 10f)
 			{
 				this.trigger = false;
 				this.counter = 0f;

@@ -14,28 +14,23 @@ public class bouncescript : MonoBehaviour
 	public bool bluebounce;
 	public void Update()
 	{
-		bool flag = true;
-		bool flag2 = this.bounce == flag;
-		if (flag2)
+		if (this.bounce)
 		{
 			this.counter += 1f;
-			bool flag3 = !this.bluebounce;
-			if (flag3)
+			if (!this.bluebounce)
 			{
-				base.gameObject.renderer.material.mainTexture = (Texture)Resources.Load("bounche1druk");
-				bool flag4 = this.counter <= 3f;
-				if (!flag4)
+				gameObject.renderer.material.mainTexture = (Texture)Resources.Load("bounche1druk");
+				if (this.counter > 3f)
 				{
-					base.gameObject.renderer.material.mainTexture = (Texture)Resources.Load("bounche1");
+					gameObject.renderer.material.mainTexture = (Texture)Resources.Load("bounche1");
 				}
 			}
 			else
 			{
-				base.gameObject.renderer.material.mainTexture = (Texture)Resources.Load("bounche2druk");
-				bool flag5 = this.counter <= 3f;
-				if (!flag5)
+				gameObject.renderer.material.mainTexture = (Texture)Resources.Load("bounche2druk");
+				if (this.counter > 3f)
 				{
-					base.gameObject.renderer.material.mainTexture = (Texture)Resources.Load("bounche2");
+					gameObject.renderer.material.mainTexture = (Texture)Resources.Load("bounche2");
 				}
 			}
 		}

@@ -12,11 +12,9 @@ public class cointext : MonoBehaviour
 	public float amount;
 	public void Update()
 	{
-		bool flag = true;
-		bool flag2 = this.trigger == flag;
-		if (flag2)
+		if (this.trigger)
 		{
-			base.guiText.text = string.Empty + this.amount;
+			guiText.text = string.Empty + this.amount;
 		}
 	}
 }

@@ -9,11 +9,10 @@ public class destroytext : MonoBehaviour
 {
 	public void OnTriggerEnter(Collider other)
 	{
-		bool flag = other.tag == "Player";
-		if (flag)
+		if (other.tag == "Player")
 		{
-			GameObject gameObject = GameObject.Find("Text");
-			UnityEngine.Object.Destroy(gameObject);
+			GameObject text = GameObject.Find("Text");
+			UnityEngine.Object.Destroy(text);
 		}
 	}
 }

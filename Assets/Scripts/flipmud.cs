@@ -15,11 +15,8 @@ public class flipmud : MonoBehaviour
 	}
 	public void Update()
 	{
-		float num = -this.X;
 		Vector3 localScale = this.transform.localScale;
-		float x = num;
-		localScale.x = x;
-		Vector3 vector = localScale;
-		this.transform.localScale = vector;
+		localScale.x = -this.X;
+		this.transform.localScale = localScale;
 	}
 }

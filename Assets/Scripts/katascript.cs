@@ -18,21 +18,17 @@ public class katascript : MonoBehaviour
 	}
 	public void Update()
 	{
-		bool flag = true;
-		bool flag2 = this.shoot == flag;
-		if (flag2)
+		if (this.shoot)
 		{
 			this.counter += 1f;
-			base.gameObject.renderer.material.mainTexture = (Texture)Resources.Load("kata2");
-			bool flag3 = this.counter > 3f;
-			if (flag3)
+			gameObject.renderer.material.mainTexture = (Texture)Resources.Load("kata2");
+			if (this.counter > 3f)
 			{
-				base.gameObject.renderer.material.mainTexture = (Texture)Resources.Load("kata3");
+				gameObject.renderer.material.mainTexture = (Texture)Resources.Load("kata3");
 			}
-			bool flag4 = this.counter > 6f;
-			if (flag4)
+			if (this.counter > 6f)
 			{
-				base.gameObject.renderer.material.mainTexture = (Texture)Resources.Load("kata4");
+				gameObject.renderer.material.mainTexture = (Texture)Resources.Load("kata4");
 				this.shoot = false;
 				this.counter = 0f;
 			}

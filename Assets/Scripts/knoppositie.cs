@@ -18,14 +18,14 @@ public class knoppositie : MonoBehaviour
 	}
 	public void Update()
 	{
-		GameObject gameObject = GameObject.FindGameObjectWithTag("menupositie");
-		GameObject gameObject2 = GameObject.FindGameObjectWithTag("retrypositie");
-		GameObject gameObject3 = GameObject.FindGameObjectWithTag("Finish");
-		Vector3 position = gameObject3.transform.position;
+		GameObject menuPositie = GameObject.FindGameObjectWithTag("menupositie");
+		GameObject retryPositie = GameObject.FindGameObjectWithTag("retrypositie");
+		GameObject finish = GameObject.FindGameObjectWithTag("Finish");
+		Vector3 position = finish.transform.position;
 		float x = position.x;
 		float y = position.y;
 		float z = position.z;
-		gameObject.transform.position = new Vector3(x + this.PositieXMenu, y + this.PositieYMenu, z - 0.5f);
-		gameObject2.transform.position = new Vector3(x + this.PositieXRetry, y + this.PositieYRetry, z - 0.5f);
+		menuPositie.transform.position = new Vector3(x + this.PositieXMenu, y + this.PositieYMenu, z - 0.5f);
+		retryPositie.transform.position = new Vector3(x + this.PositieXRetry, y + this.PositieYRetry, z - 0.5f);
 	}
 }
