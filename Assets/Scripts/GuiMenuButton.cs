@@ -22,11 +22,11 @@ public class GuiMenuButton : MonoBehaviour
 	public virtual void  Update ()
 	{
 		// Every active touch is tested, but only a touch in its Began phase counts.
-		foreach (var ua in Input.touches) {
-			var a = fireButton.HitTest(ua.position);
-			if (ua.phase == TouchPhase.Began)
+		foreach (var touch in Input.touches) {
+			var onButton = fireButton.HitTest(touch.position);
+			if (touch.phase == TouchPhase.Began)
 			{
-				if (a)
+				if (onButton)
 				{
 					hit = true;
 					Debug.Log("ButtonGUI Clicked");

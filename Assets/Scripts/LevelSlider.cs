@@ -973,8 +973,8 @@ public class LevelSlider : MonoBehaviour {
 
                     if(hit.transform == menuterug)
                     {
-                        GameObject nextCamera = GameObject.Find("MenuKnopGUI");
-                        nextCamera.GetComponent<GuiMenuButton>().terug = true;
+                        GameObject menuKnop = GameObject.Find("MenuKnopGUI");
+                        menuKnop.GetComponent<GuiMenuButton>().terug = true;
                         
                         Vector3 locAchieve = menuAchievements.transform.position;
                         locAchieve.y = -20f;

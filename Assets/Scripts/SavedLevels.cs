@@ -349,8 +349,8 @@ public class SavedLevels : MonoBehaviour {
 			var ZK5 = GameObject.Find("ZK5");
 			var ZK6 = GameObject.Find("ZK6");
 			var ZK7 = GameObject.Find("ZK7");
-			var KZ8 = GameObject.Find("ZK8");
-			var KZ9 = GameObject.Find("ZK9");
+			var ZK8 = GameObject.Find("ZK8");
+			var ZK9 = GameObject.Find("ZK9");
 			var ZK10 = GameObject.Find("ZK10");
 			var ZK11 = GameObject.Find("ZK11");
 			var ZK12 = GameObject.Find("ZK12");
@@ -516,7 +516,7 @@ public class SavedLevels : MonoBehaviour {
 			var DK9 = GameObject.Find("DK9");
 			var DK10 = GameObject.Find("DK10");
 			var DK11 = GameObject.Find("DK11");
-			var K12 = GameObject.Find("DK12");
+			var DK12 = GameObject.Find("DK12");
 			var DK13 = GameObject.Find("DK13");
 			var DK14 = GameObject.Find("DK14");
 			var DK15 = GameObject.Find("DK15");
@@ -547,7 +547,7 @@ public class SavedLevels : MonoBehaviour {
 			//---------NUL STERREN WORLD E1----CHECK AND KOKOS BONUS EN STRIKTHEID////
 			//wereldstrikt E1
 			var E1K1 = GameObject.Find("E1K1");
-			var EK1K2 = GameObject.Find("E1K2");
+			var E1K2 = GameObject.Find("E1K2");
 			var E1K3 = GameObject.Find("E1K3");
 			var E1K4 = GameObject.Find("E1K4");
 			var E1K5 = GameObject.Find("E1K5");
@@ -636,8 +636,8 @@ public class SavedLevels : MonoBehaviour {
 		if (PlayerPrefs.GetFloat("LevelProgress",0) > 4 ) Destroy( ZK5 ); 
 		if (PlayerPrefs.GetFloat("LevelProgress",0) > 5 ) Destroy( ZK6 ); 
 		if (PlayerPrefs.GetFloat("LevelProgress",0) > 6 ) Destroy( ZK7 ); 
-		if (PlayerPrefs.GetFloat("LevelProgress",0) > 7 ) Destroy( KZ8 ); 
-		if (PlayerPrefs.GetFloat("LevelProgress",0) > 8 ) Destroy( KZ9 ); 
+		if (PlayerPrefs.GetFloat("LevelProgress",0) > 7 ) Destroy( ZK8 ); 
+		if (PlayerPrefs.GetFloat("LevelProgress",0) > 8 ) Destroy( ZK9 ); 
 		if (PlayerPrefs.GetFloat("LevelProgress",0) > 9 ) Destroy( ZK10 ); 
 		if (PlayerPrefs.GetFloat("LevelProgress",0) > 10 ) Destroy( ZK11 ); 
 		if (PlayerPrefs.GetFloat("LevelProgress",0) > 11 ) Destroy( ZK12 ); 
@@ -833,7 +833,7 @@ public class SavedLevels : MonoBehaviour {
 		if (PlayerPrefs.GetFloat("LevelProgressD",0) > 8 ) Destroy( DK9 ); 
 		if (PlayerPrefs.GetFloat("LevelProgressD",0) > 9 ) Destroy( DK10 ); 
 		if (PlayerPrefs.GetFloat("LevelProgressD",0) > 10 ) Destroy( DK11 ); 
-		if (PlayerPrefs.GetFloat("LevelProgressD",0) > 11 ) Destroy( K12 ); 
+		if (PlayerPrefs.GetFloat("LevelProgressD",0) > 11 ) Destroy( DK12 ); 
 		if (PlayerPrefs.GetFloat("LevelProgressD",0) > 12 ) Destroy( DK13 ); 
 		if (PlayerPrefs.GetFloat("LevelProgressD",0) > 13 ) Destroy( DK14 ); 
 		if (PlayerPrefs.GetFloat("LevelProgressD",0) > 14 ) Destroy( DK15 ); 
@@ -871,7 +871,7 @@ public class SavedLevels : MonoBehaviour {
 		}
 		if (PlayerPrefs.GetFloat("LevelProgressE1",0) > 1 ){
 			print("IK2 destroyed");
-			Destroy( EK1K2 ); 
+			Destroy( E1K2 ); 
 		}
 		if (PlayerPrefs.GetFloat("LevelProgressE1",0) > 2 ) Destroy( E1K3 ); 
 		if (PlayerPrefs.GetFloat("LevelProgressE1",0) > 3 ) Destroy( E1K4 ); 

@@ -391,9 +391,8 @@ public class SidescrollControl : MonoBehaviour
 					AT.GetComponent<Animate_texture>().fps = 10;
 					}
 					 			 
-					float ANGLELIMIT = -2.6f;
 					Vector3 temp = (transform.gameObject.transform.position);
-					temp.z = ANGLELIMIT;
+					temp.z = -2.6f;
 					transform.gameObject.transform.position = temp;
 
 					bounched = false; 
@@ -406,9 +405,8 @@ public class SidescrollControl : MonoBehaviour
 				AT.GetComponent<Animate_texture>().colNumber = 0;
 				AT.GetComponent<Animate_texture>().fps = 0;
 				
-				int train = -4;
 				Vector3 temp = (transform.gameObject.transform.position);
-				temp.z = train;
+				temp.z = -4;
 				transform.gameObject.transform.position = temp;
 				
 				

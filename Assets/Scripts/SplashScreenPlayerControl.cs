@@ -37,10 +37,8 @@ public class SplashScreenPlayerControl : MonoBehaviour
 		
 		if(transform.position.z < -2.7f || transform.position.z > -2.5f){
 
-			float ANGLELIMIT = -2.6f;
-			
 			Vector3 temp = transform.position;
-			temp.z = ANGLELIMIT;
+			temp.z = -2.6f;
 			transform.position = temp;
 		}
 		

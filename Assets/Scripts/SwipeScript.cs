@@ -83,9 +83,9 @@ public class SwipeScript : MonoBehaviour
 						
 						float swipeDirection = Mathf.Sign(touch.position.y - startPos.y);
 		
-						GameObject Cameramax;
-						Cameramax = GameObject.FindGameObjectWithTag("Player");
-						Cameramax.GetComponent<SidescrollControl>().canFly2 = false;
+						GameObject Player;
+						Player = GameObject.FindGameObjectWithTag("Player");
+						Player.GetComponent<SidescrollControl>().canFly2 = false;
 						
 						swipeaan = true;
 						
@@ -113,19 +113,19 @@ public class SwipeScript : MonoBehaviour
 		
 		if(swipeaan == true && death == false){
 			
-			GameObject Cameramax;
-			Cameramax = GameObject.FindGameObjectWithTag("Player");
-			Cameramax.GetComponent<SidescrollControl>().swipeSpeed = -speed;
+			GameObject Player;
+			Player = GameObject.FindGameObjectWithTag("Player");
+			Player.GetComponent<SidescrollControl>().swipeSpeed = -speed;
 			swipeaan = false;
 			ydirection = false;
 		}
 		
 		if(swipeX == true && death == false){
 			
-			GameObject Cameramax;
-			Cameramax = GameObject.FindGameObjectWithTag("Player");
+			GameObject Player;
+			Player = GameObject.FindGameObjectWithTag("Player");
 			
-			Cameramax.GetComponent<SidescrollControl>().xswipe = true;
+			Player.GetComponent<SidescrollControl>().xswipe = true;
 			
 			
 			
@@ -135,10 +135,10 @@ public class SwipeScript : MonoBehaviour
 			
 		{
 		
-			GameObject Cameramax;
-			Cameramax = GameObject.FindGameObjectWithTag("Player");
+			GameObject Player;
+			Player = GameObject.FindGameObjectWithTag("Player");
 			
-			Cameramax.GetComponent<SidescrollControl>().boostSpeed = 0;
+			Player.GetComponent<SidescrollControl>().boostSpeed = 0;
 			swipeaan = false;
 			ydirection = false;
 			swipeX = false;

@@ -49,12 +49,12 @@ using UnityEngine;
 		// coconutCount4 and unlocks Continue.
 		if(muntjes == 4 && kan4 == false){
 			coconuttellen1.renderer.material.mainTexture = (Texture)Resources.Load("coconutCount4");
-			var trigger4 = GameObject.Find("texttriggerLevelComplete");
-			trigger4.GetComponent<TriggerLevelComplete>().vierkokos = true;
-			var trigger9 = GameObject.Find("Main Camera");
-			trigger9.GetComponent<touchScript>().kanvolgend = true;
-			var trigger10 = GameObject.Find("Continue");
-			trigger10.renderer.material.mainTexture = (Texture)Resources.Load("boardContinueAf");
+			var levelComplete = GameObject.Find("texttriggerLevelComplete");
+			levelComplete.GetComponent<TriggerLevelComplete>().vierkokos = true;
+			var mainCamera = GameObject.Find("Main Camera");
+			mainCamera.GetComponent<touchScript>().kanvolgend = true;
+			var continueBoard = GameObject.Find("Continue");
+			continueBoard.renderer.material.mainTexture = (Texture)Resources.Load("boardContinueAf");
 			kan4 = true;
 		}
 		if(muntjes == 5 && kan5 == false){
@@ -63,8 +63,8 @@ using UnityEngine;
 		}
 		if(muntjes == 6 && kan6 == false){
 			coconuttellen1.renderer.material.mainTexture = (Texture)Resources.Load("coconutCount6");
-			var trigger41 = GameObject.Find("texttriggerLevelComplete");
-			trigger41.GetComponent<TriggerLevelComplete>().zeskokos = true;
+			var levelComplete = GameObject.Find("texttriggerLevelComplete");
+			levelComplete.GetComponent<TriggerLevelComplete>().zeskokos = true;
 			kan6 = true;
 		}
 		if(muntjes == 7 && kan7 == false){
@@ -73,8 +73,8 @@ using UnityEngine;
 		}
 		if(muntjes == 8 && kan8 == false){
 			coconuttellen1.renderer.material.mainTexture = (Texture)Resources.Load("coconutCount8");
-			var trigger42 = GameObject.Find("texttriggerLevelComplete");
-			trigger42.GetComponent<TriggerLevelComplete>().achtkokos = true;
+			var levelComplete = GameObject.Find("texttriggerLevelComplete");
+			levelComplete.GetComponent<TriggerLevelComplete>().achtkokos = true;
 			kan8 = true;
 		}
 	}

@@ -8,18 +8,16 @@ public class setarrow : MonoBehaviour {
 	
 	void  Update (){       
         if(gameObject.transform.position.y <= 18){
-			var change = GameObject.Find("arrow2");
-			var speedp = 20.0f;
-			var ps = change.transform.position;
-			ps.y = speedp;
-			change.transform.position = ps;
+			var arrow = GameObject.Find("arrow2");
+			var ps = arrow.transform.position;
+			ps.y = 20.0f;
+			arrow.transform.position = ps;
 		}
 		else{
-			var change2 = GameObject.Find("arrow2");
-			var speedd = 15.0f;
-			var p = change2.transform.position;
-			p.y = speedd;
-			change2.transform.position = p;
+			var arrow = GameObject.Find("arrow2");
+			var p = arrow.transform.position;
+			p.y = 15.0f;
+			arrow.transform.position = p;
 		}
 	}
 }
