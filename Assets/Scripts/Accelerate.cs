@@ -28,19 +28,19 @@ public class Accelerate : MonoBehaviour
 	/// </summary>
 	public virtual void  Update ()
 	{
-		if (turn && !(Speed <= - MaxSpeed))
+		if (turn && Speed > -MaxSpeed)
 		{
 			Speed = Speed - Acceleration * Time.deltaTime;
 		}
-		else if (!turn && !(Speed >= MaxSpeed))
+		else if (!turn && Speed < MaxSpeed)
 		{
 			Speed = Speed + Acceleration * Time.deltaTime;
 		}
-		else if (!(Speed <= Deceleration * Time.deltaTime))
+		else if (Speed > Deceleration * Time.deltaTime)
 		{
 			Speed = Speed - Deceleration * Time.deltaTime;
 		}
-		else if (!(Speed >= - Deceleration * Time.deltaTime))
+		else if (Speed < -Deceleration * Time.deltaTime)
 		{
 			Speed = Speed + Deceleration * Time.deltaTime;
 		}

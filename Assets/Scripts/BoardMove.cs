@@ -24,13 +24,13 @@ public class BoardMove : MonoBehaviour
 			((CoconutFinishCount) coconutCount.GetComponent(typeof(CoconutFinishCount))).startcount = true;
 			counter += 1;
 		}
-		if (!(counter <= 80))
+		if (counter > 80)
 		{
 			counter2 += 0.01f;
 			Vector3 position = gameObject.transform.position;
 			position.y = gameObject.transform.position.y - counter2;
 			gameObject.transform.position = position;
-			if (!(gameObject.transform.position.y >= 8))
+			if (gameObject.transform.position.y < 8)
 			{
 				print("below 0.4!");
 				Vector3 clamped = gameObject.transform.position;

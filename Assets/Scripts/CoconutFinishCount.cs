@@ -74,7 +74,7 @@ public class CoconutFinishCount : MonoBehaviour
 				playsound = false ;
 			}
 			// Runs on every frame past 405, not only once.
-			if (!(counter <= 405))
+			if (counter > 405)
 			{
 				GameObject mainCamera;
 				mainCamera = GameObject.Find("Main Camera");
@@ -82,25 +82,25 @@ public class CoconutFinishCount : MonoBehaviour
 			}
 			// For example, with coconuts 5, steps 1 to 5 show at frames 211 to 271. The first star
 			// comes at frame 256, and count6 never fires because it needs more than 5.
-			if (!(coconuts <= 0) && !(counter <= 210)  && !count1)
+			if (coconuts > 0 && counter > 210 && !count1)
 			{
 				gameObject.renderer.material.mainTexture = (Texture) Resources.Load("coconutcount1");
 				playsound = true;
 				count1 = true;
 			}
-			if (!(coconuts <= 1) && !(counter <= 225) && !count2)
+			if (coconuts > 1 && counter > 225 && !count2)
 			{
 				gameObject.renderer.material.mainTexture = (Texture) Resources.Load("coconutcount2");
 				playsound = true;
 				count2 = true;
 			}
-			if (!(coconuts <= 2) && !(counter <= 240) && !count3)
+			if (coconuts > 2 && counter > 240 && !count3)
 			{
 				gameObject.renderer.material.mainTexture = (Texture) Resources.Load("coconutcount3");
 				playsound = true;
 				count3 = true;
 			}
-			if (!(coconuts <= 3) && !(counter <= 255) && !count4)
+			if (coconuts > 3 && counter > 255 && !count4)
 			{
 				gameObject.renderer.material.mainTexture = (Texture) Resources.Load("coconutcount4");
 				playsound = true;
@@ -114,13 +114,13 @@ public class CoconutFinishCount : MonoBehaviour
 				stars1 = GameObject.Find("stars1");
 				((GiveStarParticles) stars1.GetComponent(typeof(GiveStarParticles))).start = true;
 			}
-			if (!(coconuts <= 4) && !(counter <= 270) && !count5)
+			if (coconuts > 4 && counter > 270 && !count5)
 			{
 				gameObject.renderer.material.mainTexture = (Texture) Resources.Load("coconutcount5");
 				playsound = true;
 				count5 = true;
 			}
-			if (!(coconuts <= 5) && !(counter <= 285)   && !count6)
+			if (coconuts > 5 && counter > 285 && !count6)
 			{
 				gameObject.renderer.material.mainTexture = (Texture) Resources.Load("coconutcount6");
 				playsound = true;
@@ -134,13 +134,13 @@ public class CoconutFinishCount : MonoBehaviour
 				stars2 = GameObject.Find("stars2");
 				((GiveStarParticles) stars2.GetComponent(typeof(GiveStarParticles))).start = true;
 			}
-			if (!(coconuts <= 6) && !(counter <= 300)  && !count7)
+			if (coconuts > 6 && counter > 300 && !count7)
 			{
 				gameObject.renderer.material.mainTexture = (Texture) Resources.Load("coconutcount7");
 				playsound = true;
 				count7 = true;
 			}
-			if (!(coconuts <= 7) && !(counter <= 315)   && !count8)
+			if (coconuts > 7 && counter > 315 && !count8)
 			{
 				gameObject.renderer.material.mainTexture = (Texture) Resources.Load("coconutcount8");
 				playsound = true;

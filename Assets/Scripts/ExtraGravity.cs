@@ -22,7 +22,7 @@ public class ExtraGravity : MonoBehaviour
 	
 	public virtual void  FixedUpdate ()
 	{
-		if (!(rigidbody.velocity.sqrMagnitude <= limit))
+		if (rigidbody.velocity.sqrMagnitude > limit)
 			cycles = cyclesToSleep;
 		if (cycles > 0)
 		{

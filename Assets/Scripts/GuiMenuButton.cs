@@ -41,7 +41,7 @@ public class GuiMenuButton : MonoBehaviour
 		position.x = menu.transform.position.x + speed;
 		menu.transform.position = position;
 		// With speed 2, for example, -20.5 steps to -18.5, passes -19 and is snapped to -20.
-		if (!(menu.transform.position.x <= - 19))
+		if (menu.transform.position.x > -19)
 			{
 				
 				Vector3 stopPosition = menu.transform.position;
@@ -55,7 +55,7 @@ public class GuiMenuButton : MonoBehaviour
 			Vector3 position = menu.transform.position;
 			position.x = menu.transform.position.x - speed;
 			menu.transform.position = position;
-			if (!(menu.transform.position.x >= - 38))
+			if (menu.transform.position.x < -38)
 			{
 					
 				Vector3 stopPosition = menu.transform.position;

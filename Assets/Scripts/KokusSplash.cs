@@ -24,7 +24,7 @@ public class KokusSplash : MonoBehaviour
 	}
 	
 	public virtual	void	Update()	{
-		if(!(gameObject.transform.position.z >= -6)) {
+		if(gameObject.transform.position.z < -6) {
 			
 			if(!audiouit){
 			//Speel geluid af op de locatie van het coconut object

@@ -370,7 +370,7 @@ public class SidescrollControl : MonoBehaviour
 			
 			//animatie
 			if(!(death) && swipeSpeed == 0){
-				if(!(counter2 <= 15)){
+				if(counter2 > 15){
 					if(xswipe == true && canSlide == true){
 						AT.GetComponent<Animate_texture>().rowNumber = 4;
 						AT.GetComponent<Animate_texture>().colNumber = 2;
